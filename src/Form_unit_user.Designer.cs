@@ -1,0 +1,6 @@
+namespace MS5400_config
+{
+    partial class Form_unit_user
+    {
+    }
+}
