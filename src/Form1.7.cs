@@ -6,26 +6,6 @@
 		{
 			#region Designer
 			
-			[System.Diagnostics.DebuggerNonUserCode]
-			protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
-			{
-				// Components are disposed only on an explicit Dispose; finally makes sure the base
-				// form is disposed even if that throws.
-				if (disposing)
-				{
-					try {
-						DisposeComponents();
-					}
-					finally {
-						base.Dispose(true);
-					}
-				}
-				else
-				{
-					base.Dispose(false);
-				}
-			}
-			
 			private void comboBox_Sim_Model_SelectedIndexChanged(object sender, System.EventArgs e)
 			{
 				int i;
@@ -352,13 +332,39 @@
 			}
 			private void button_Disconnect_Click(object sender, System.EventArgs e)
 			{
+				// 0 after the dialog makes the COM port list refresh.
+				if (access_com(9) == 0) {
+					comboBox_Com_DropDown(sender, e);
+				}
+			}
+
+			/// <summary>
+			/// Runs the access form's exchange for mode (1 read, 2 write, 9 disconnect) on the
+			/// chosen port; gives access_mode after the dialog, 0 when the whole exchange
+			/// succeeded, or -1 when the port could not be used.
+			/// </summary>
+			private int access_com(int mode)
+			{
+				System.Windows.Forms.Form windows = null;
+
+				if (port_check() != true) {
+					return -1;
+				}
+				windows = new global::MS5400_config.access_form();
+				windows.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+
+				// access_mode is set before the dialog opens and read back after it closes.
+				Module1.access_mode = mode;
+				windows.ShowDialog();
+				return Module1.access_mode;
+			}
+
+			private bool port_check()
+			{
 				const bool FALSE_X = false;
 				const bool TRUE_X = true;
 
-				int n = 0;
-				System.Windows.Forms.Form windows = null;
-                
-                System.Exception exception_Com = null;
+				System.Exception exception_Com = null;
 
 				if (comboBox_Com.SelectedIndex >= 0 && (serialPort_Com.IsOpen == FALSE_X)) {
 					// Port names are taken as "COM" followed by a number; dropping the first three
@@ -381,26 +387,14 @@
 						{
 							exception_Com = ex;
 							System.Windows.Forms.MessageBox.Show("通信エラー", "Com Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
-							return;
+							return false;
 						}
 
-						n = 0;
 						serialPort_Com.Close();
-
-						windows = new global::MS5400_config.access_form();
-						windows.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-
-						// access_mode is set to 9 before the dialog opens and read back after it
-						// closes; 0 after the dialog makes the COM port list refresh.
-						Module1.access_mode = 9;
-						windows.ShowDialog();
-						n = Module1.access_mode;
-
-						if (n == 0) {
-							comboBox_Com_DropDown(sender, e);
-						}
+						return true;
 					}
 				}
+				return false;
 			}
 			
 			#endregion

@@ -207,5 +207,30 @@ namespace MS5400_config
             this.ResumeLayout(false);
         }
         #endregion
+
+        /// <summary>
+        /// One row a setting: the meter's value (Module1.bya_read) beside the screen's
+        /// (Module1.bya_write).
+        /// </summary>
+        private void Form_Compare_Load(object sender, EventArgs e)
+        {
+            int n = 0;
+            for (int i = 0; i < Module1.table.Count; i++)
+            {
+                int read = BitConverter.ToInt32(Module1.bya_read, i * 4);
+                int write = BitConverter.ToInt32(Module1.bya_write, i * 4);
+                if (read != write)
+                    n++;
+                dataGridView_Compare.Rows.Add(Module1.table[i].id, Module1.table[i].name, read, write, (read == write).ToString());
+            }
+            textBox_count.Text = n == 0 ? "True" : "False（" + n + "項目不一致）";
+        }
+
+        private void checkBox_false_CheckedChanged(object sender, EventArgs e)
+        {
+            dataGridView_Compare.CurrentCell = null;
+            foreach (DataGridViewRow row in dataGridView_Compare.Rows)
+                row.Visible = !checkBox_false.Checked || (string)row.Cells[4].Value == "False";
+        }
     }
 }

@@ -24,6 +24,7 @@ namespace MS5400_config
         public Form_unit_user()
         {
             InitializeComponent();
+            pick(0);
         }
 
         /// <summary>
@@ -56,6 +57,46 @@ namespace MS5400_config
         /// </summary>
         private void button_cancel_Click(object sender, EventArgs e)
         {
+            Close();
+        }
+
+        // The slot that the next character fills.
+        private int slot;
+
+        private void pick(int i)
+        {
+            slot = i;
+            for (int k = 0; k < button_units_user.Length; k++)
+                button_units_user[k].BackColor = k == slot ? System.Drawing.Color.LightSkyBlue : System.Drawing.SystemColors.Control;
+        }
+
+        private void button_units_user_Click(object sender, EventArgs e)
+        {
+            pick(Array.IndexOf(button_units_user, sender));
+        }
+
+        private void button_units_Click(object sender, EventArgs e)
+        {
+            button_units_user[slot].Text = ((Button)sender).Text;
+            pick(Math.Min(slot + 1, button_units_user.Length - 1));
+        }
+
+        private void button_clear_Click(object sender, EventArgs e)
+        {
+            foreach (Button b in button_units_user)
+                b.Text = "";
+            pick(0);
+        }
+
+        /// <summary>
+        /// Stores the composed text as the user unit.
+        /// </summary>
+        private void button_set_Click(object sender, EventArgs e)
+        {
+            string text = "";
+            foreach (Button b in button_units_user)
+                text += b.Text;
+            Module1.unit_user = text.TrimEnd();
             Close();
         }
     }

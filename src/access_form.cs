@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.IO;
 using System.IO.Ports;
 
 namespace MS5400_config
@@ -119,6 +120,90 @@ namespace MS5400_config
         {
             // Closing disposes this form, and with it the serial port.
             Close();
+        }
+
+        /// <summary>
+        /// Runs the exchange for Module1.access_mode (1 read, 2 write, 9 disconnect) once the
+        /// dialog is shown; access_mode becomes 0 only when the whole exchange succeeded.
+        /// </summary>
+        private void access_form_Load(object sender, EventArgs e)
+        {
+            int mode = Module1.access_mode;
+            int rows = Module1.table.Count;
+            string[] message = { "読み出し中", "書き込み中", "切断中" };
+            button_OK.Enabled = false;
+            label_message.Text = message[mode == 1 ? 0 : mode == 2 ? 1 : 2];
+            progressBar_status.Maximum = mode == 9 ? 1 : rows + 1;
+            try
+            {
+                serialPort_Com.PortName = "COM" + Module1.access_com_num;
+                serialPort_Com.Open();
+                if (mode == 1)
+                {
+                    string[] id = exchange("ID").Split(',');
+                    Module1.model_type = Array.IndexOf(new[] { "UA", "UB", "UC" }, id[0]);
+                    if (Module1.model_type < 0 || id.Length < 2)
+                        throw new IOException(id[0]);
+                    Module1.version = id[1];
+                    byte[] data = new byte[rows * 4];
+                    for (int i = 0; i < rows; i++)
+                    {
+                        string[] reply = exchange("RD," + i).Split(',');
+                        if (reply.Length != 2 || reply[0] != i.ToString())
+                            throw new IOException(reply[0]);
+                        BitConverter.GetBytes(int.Parse(reply[1])).CopyTo(data, i * 4);
+                    }
+                    Module1.bya_read = data;
+                }
+                else if (mode == 2)
+                {
+                    for (int i = 0; i < rows; i++)
+                    {
+                        string row = i + "," + BitConverter.ToInt32(Module1.bya_write, i * 4);
+                        if (exchange("WR," + row) != row)
+                            throw new IOException(row);
+                    }
+                }
+                else if (exchange("EX") != "EX")
+                    throw new IOException("EX");
+                progressBar_status.Value = progressBar_status.Maximum;
+                label_message.Text = "完了";
+                Module1.access_mode = 0;
+            }
+            catch (Exception)
+            {
+                label_message.Text = "通信エラー";
+            }
+            finally
+            {
+                if (serialPort_Com.IsOpen)
+                    serialPort_Com.Close();
+                button_OK.Enabled = true;
+            }
+        }
+
+        /// <summary>
+        /// Sends one command and waits for its reply line (ended by CR), polling the port with its
+        /// 10 ms timeouts for about a second.
+        /// </summary>
+        private string exchange(string command)
+        {
+            string reply = "";
+            serialPort_Com.DiscardInBuffer();
+            serialPort_Com.Write(command + "\r");
+            for (int wait = 0; wait < 100 && !reply.EndsWith("\r"); wait++)
+            {
+                if (serialPort_Com.BytesToRead > 0)
+                    reply += serialPort_Com.ReadExisting();
+                else
+                    System.Threading.Thread.Sleep(10);
+            }
+            if (!reply.EndsWith("\r"))
+                throw new TimeoutException(command);
+            if (progressBar_status.Value < progressBar_status.Maximum)
+                progressBar_status.Value++;
+            Application.DoEvents();
+            return reply.TrimEnd('\r');
         }
     }
 }
