@@ -87,6 +87,22 @@ namespace MS5400_config.Tests
         }
 
         /// <summary>
+        /// Answers Mono's file dialog with path.
+        /// </summary>
+        public static System.Windows.Forms.Timer AnswerFile(string path)
+        {
+            return Answer(f =>
+            {
+                if (f.GetType().Name != "DialogForm")
+                    return false;
+                object dialog = f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+                return true;
+            });
+        }
+
+        /// <summary>
         /// Presses OK on the access dialog once its exchange is over, keeping its message.
         /// </summary>
         public static System.Windows.Forms.Timer AnswerAccess(Action<string> message)
