@@ -139,7 +139,8 @@ namespace MS5400_config
         }
 
         /// <summary>
-        /// 最小スパン: 0% と 100% の差はレンジの 1/5 (±10V で 2V) 以上
+        /// 最小スパン: 100% stays at least a fifth of the range (2V at ±10V) above 0%, whose
+        /// change moves 100%'s lower limit.
         /// </summary>
         private void numericUpDown_In_Z_ValueChanged(object sender, EventArgs e)
         {
@@ -152,8 +153,6 @@ namespace MS5400_config
 
         private void numericUpDown_In_S_ValueChanged(object sender, EventArgs e)
         {
-            decimal full = numericUpDown_In_S.Maximum;
-            numericUpDown_In_Z.Maximum = Math.Min(full * 0.8m, numericUpDown_In_S.Value - full * 0.2m);
             label_Text_RS.Text = in_text(numericUpDown_In_S);
             label_Sim_In_S.Text = label_Text_RS.Text;
             disp_refresh();
