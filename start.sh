@@ -5,4 +5,4 @@ export MONO_IOMAP=all LD_PRELOAD="$here/stubs/modemlines.so"
 if [ -n "$DISPLAY" ]; then
     exec mono "$here/src/bin/Debug/net48/config.exe" "$@"
 fi
-exec xvfb-run -a -s "-screen 0 1600x900x24" mono "$here/src/bin/Debug/net48/config.exe" "$@"
+exec xvfb-run -a -s "-screen 0 1920x1080x24" mono "$here/src/bin/Debug/net48/config.exe" "$@"

@@ -673,10 +673,10 @@ namespace MS5400_config
 				label_Sim_DispD5.Text = value7.ToString("F" + decimalPlaces2.ToString());
 			}
 			// Relay simulation runs on every scale change, including ones driven from the percent
-			// or input boxes, and only for relays whose radioButton_ry_dis(i) is checked.
+			// or input boxes, and skips relays whose radioButton_ry_dis(i) (無効) is checked.
 			for (int i = 1; i <= 4; i++)
 			{
-				if (radioButton_ry_dis(i).Checked != flag)
+				if (radioButton_ry_dis(i).Checked == flag)
 				{
 					continue;
 				}

@@ -23,6 +23,10 @@
 						textBox_Sim_Model.Text = "a接点 4点警報出力";
 						break;
 				}
+				// The contact text follows the model's contacts.
+				for (i = 1; i <= 4; ++i) {
+					sim_ry_out(i);
+				}
 			}
 			private void trackBar_Sim_Scale_Scroll(object sender, System.EventArgs e)
 			{

@@ -8,7 +8,7 @@ namespace MS5400_config
     {
         private bool sim_shown()
         {
-            return ClientSize.Width > groupBox_Simulator.Left;
+            return ClientSize.Width > groupBox_Simulator.Right;
         }
 
         private void button_sim_Click(object sender, EventArgs e)

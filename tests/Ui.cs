@@ -74,13 +74,24 @@ namespace MS5400_config.Tests
         /// </summary>
         public static System.Windows.Forms.Timer Answer(Func<Form, bool> handle)
         {
+            // The answer runs from the message loop, not inside Tick, so that a dialog it opens
+            // is answered in turn.
+            SynchronizationContext context = SynchronizationContext.Current;
+            bool posted = false;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
             timer.Interval = 100;
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms)
-                    if (!(f is Form1) && f.Visible && handle(f))
-                        return;
+                if (posted)
+                    return;
+                posted = true;
+                context.Post(_ =>
+                {
+                    posted = false;
+                    foreach (Form f in Application.OpenForms)
+                        if (!(f is Form1) && f.Visible && handle(f))
+                            return;
+                }, null);
             };
             timer.Start();
             return timer;
