@@ -49,7 +49,7 @@ namespace MS5400_config
             {
                 this.label_units[r] = new System.Windows.Forms.Label();
                 this.label_units[r].Location = new System.Drawing.Point(8, 24 + r * 28);
-                this.label_units[r].Size = new System.Drawing.Size(44, 12);
+                this.label_units[r].AutoSize = true;
                 this.label_units[r].Text = char_titles[r];
                 this.groupBox_Char.Controls.Add(this.label_units[r]);
                 for (int c = 0; c < chars[r].Length; c++, n++)

@@ -138,8 +138,7 @@ namespace MS5400_config.Tests
 
         public Meter(string type)
         {
-            string exe = Path.Combine(Ui.Root, "stubs", "meter", "bin", "Debug", "net48", "meter.exe");
-            socat = Process.Start(new ProcessStartInfo("socat", "pty,link=COM3,raw,echo=0 \"EXEC:mono " + exe + " " + type + "\"") { UseShellExecute = false, WorkingDirectory = Environment.CurrentDirectory });
+            socat = Process.Start(new ProcessStartInfo("sh", Path.Combine(Ui.Root, "stubs", "meter.sh") + " COM3 " + type) { UseShellExecute = false, WorkingDirectory = Environment.CurrentDirectory });
             for (int i = 0; i < 100 && !File.Exists("COM3"); i++)
                 Thread.Sleep(50);
         }
