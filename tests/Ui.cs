@@ -28,7 +28,9 @@ namespace MS5400_config.Tests
 
         public static void NewDirectory()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "config-test-" + Guid.NewGuid().ToString("N"));
+            string dir = Path.Combine(Path.GetTempPath(), "config-test");
+            if (Directory.Exists(dir))
+                Directory.Delete(dir, true);
             Directory.CreateDirectory(dir);
             Environment.CurrentDirectory = dir;
         }
