@@ -13,4 +13,4 @@ fi
 dotnet build src/config.csproj
 dotnet build stubs/meter/meter.csproj
 gcc -shared -fPIC -o stubs/modemlines.so stubs/modemlines.c -ldl
-LD_PRELOAD="$PWD/stubs/modemlines.so" MONO_IOMAP=all xvfb-run -a -s "-screen 0 1920x1080x24" dotnet test tests/config.tests.csproj
+LD_PRELOAD="$PWD/stubs/modemlines.so" MONO_IOMAP=all xvfb-run -a -s "-screen 0 1920x1080x24" dotnet test tests/config.tests.csproj --blame-hang-timeout 5m --blame-hang-dump-type none

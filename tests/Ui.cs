@@ -28,6 +28,9 @@ namespace MS5400_config.Tests
 
         public static void NewDirectory()
         {
+            // Mono's file dialog falls back to the desktop when its last folder is gone, and
+            // stops at a message when that is missing too.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             string dir = Path.Combine(Path.GetTempPath(), "config-test");
             if (Directory.Exists(dir))
                 Directory.Delete(dir, true);
