@@ -54,10 +54,7 @@ namespace MS5400_config
         {
             Module1.Setting t = Module1.table[row];
             if (t.kind == 0)
-            {
-                NumericUpDown box = numericUpDown_table(t.form_no, t.form_sub, t.cmd_no);
-                return box.Value.ToString("F" + box.DecimalPlaces);
-            }
+                return box_text(numericUpDown_table(t.form_no, t.form_sub, t.cmd_no));
             if (t.kind == 1)
                 return comboBox_table(t.form_no, t.form_sub, t.cmd_no).Text;
             return checkBox_table(t.form_no, t.form_sub, t.cmd_no).Checked.ToString();
@@ -158,14 +155,20 @@ namespace MS5400_config
             disp_refresh();
         }
 
+        // 画面どおりの桁で
+        private static string box_text(NumericUpDown box)
+        {
+            return box.Value.ToString("F" + box.DecimalPlaces);
+        }
+
         private string in_text(NumericUpDown box)
         {
-            return box.Value.ToString("F" + box.DecimalPlaces) + label_In_UnitZ.Text;
+            return box_text(box) + label_In_UnitZ.Text;
         }
 
         private string scale_text(NumericUpDown box)
         {
-            return box.Value.ToString("F" + box.DecimalPlaces) + textBox_unit.Text;
+            return box_text(box) + textBox_unit.Text;
         }
 
         private void numericUpDown_Scale_Z_ValueChanged(object sender, EventArgs e)
@@ -226,8 +229,7 @@ namespace MS5400_config
             if (no == 0)
             {
                 numericUpDown_ry_no(ry, sel).Value = numericUpDown_ry_set(ry).Value;
-                if (sim_shown())
-                    numericUpDown_sim_Scale_ValueChanged(sender, e);
+                sim_apply(sender, e);
             }
             else if (no == sel)
                 numericUpDown_ry_set(ry).Value = numericUpDown_ry_no(ry, no).Value;
@@ -283,8 +285,8 @@ namespace MS5400_config
             NumericUpDown[] sim = { numericUpDown_sim_Scale, numericUpDown_sim_Per, numericUpDown_sim_In };
             string[] units = { textBox_unit.Text, "%", label_In_UnitS.Text };
             title.Text = sim_title.Text = titles[kind];
-            value.Text = kind == 1 ? "100.00" : sample[kind].Value.ToString("F" + sample[kind].DecimalPlaces);
-            sim_value.Text = sim[kind].Value.ToString("F" + sim[kind].DecimalPlaces);
+            value.Text = kind == 1 ? "100.00" : box_text(sample[kind]);
+            sim_value.Text = box_text(sim[kind]);
             unit.Text = sim_unit.Text = units[kind];
         }
 

@@ -57,20 +57,28 @@ namespace MS5400_config
             label_sim_ry_out(ry).Text = contact[Math.Max(comboBox_Sim_Model.SelectedIndex, 0)][excite ? 1 : 0];
         }
 
-        private void numericUpDown_RY_hist_ValueChanged(object sender, EventArgs e)
+        /// <summary>
+        /// A relay setting changed while the simulator is shown is applied at once.
+        /// </summary>
+        private void sim_apply(object sender, EventArgs e)
         {
             if (sim_shown())
                 numericUpDown_sim_Scale_ValueChanged(sender, e);
         }
 
+        private void numericUpDown_RY_hist_ValueChanged(object sender, EventArgs e)
+        {
+            sim_apply(sender, e);
+        }
+
         private void numericUpDown_RY_ON_ValueChanged(object sender, EventArgs e)
         {
-            numericUpDown_RY_hist_ValueChanged(sender, e);
+            sim_apply(sender, e);
         }
 
         private void numericUpDown_RY_OFF_ValueChanged(object sender, EventArgs e)
         {
-            numericUpDown_RY_hist_ValueChanged(sender, e);
+            sim_apply(sender, e);
         }
     }
 }
