@@ -3,7 +3,7 @@
 set -e
 cd "$(dirname "$0")"
 need=""
-for p in mono-complete xvfb xauth socat gcc; do
+for p in mono-complete xvfb xauth socat gcc fonts-ipafont-gothic; do
     dpkg -s "$p" >/dev/null 2>&1 || need="$need $p"
 done
 if [ -n "$need" ]; then

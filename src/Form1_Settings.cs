@@ -15,6 +15,9 @@ namespace MS5400_config
         private void Form1_Load(object sender, EventArgs e)
         {
             toolTip_Info_init();
+            // Mono は右寄せの NumericUpDown の文字をスピンボタンの下に描く
+            if (Type.GetType("Mono.Runtime") != null)
+                align_left(Controls);
             if (comboBox_Com.Items.Count == 0)
                 comboBox_Com_DropDown(sender, e);
             if (comboBox_Model.SelectedIndex < 0)
@@ -25,6 +28,15 @@ namespace MS5400_config
             panel_drawing1(pictureBox_Scale);
             panel_drawing2(pictureBox_Alarm, label_Line_rsH.BackColor, label_Line_rsL.BackColor);
             pictureBox_Delay_drawing(radioButton_ry_l(1).Checked, radioButton_ry_e(1).Checked, label_Text_ONd.ForeColor, label_Text_OFFd.ForeColor);
+        }
+
+        private static void align_left(Control.ControlCollection controls)
+        {
+            foreach (Control c in controls)
+            {
+                if (c is NumericUpDown) ((NumericUpDown)c).TextAlign = HorizontalAlignment.Left;
+                align_left(c.Controls);
+            }
         }
 
         private static decimal pow10(int n)
