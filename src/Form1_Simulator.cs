@@ -29,6 +29,8 @@ namespace MS5400_config
                 for (int ry = 1; ry <= 4; ry++)
                 {
                     label_sim_ry_timer(ry).Text = "  0";
+                    if (label_sim_ry_alarm(ry).Text == "ON")
+                        timer_RY_Tick(timer_ry(ry), EventArgs.Empty);
                     sim_ry_out(ry);
                 }
                 numericUpDown_sim_Per.Value = 50;

@@ -14,7 +14,7 @@ namespace MS5400_config.Tests
             Ui.Get<NumericUpDown>(form, "numericUpDown_RY2_set").Value = 80;
             Ui.Get<NumericUpDown>(form, "numericUpDown_RY2_hist").Value = 5;
             Ui.Get<NumericUpDown>(form, "numericUpDown_RY2_ON").Value = 1;
-            Ui.Get<RadioButton>(form, "radioButton_RY3_Dis").Checked = true;
+            Ui.Get<RadioButton>(form, "radioButton_RY4_Dis").Checked = true;
             Ui.Click(form, "button_sim");
             Assert.True(form.ClientSize.Width > Ui.Get<GroupBox>(form, "groupBox_Simulator").Right);
             NumericUpDown scale = Ui.Get<NumericUpDown>(form, "numericUpDown_sim_Scale");
@@ -26,7 +26,8 @@ namespace MS5400_config.Tests
             Assert.Equal("ON", alarm.Text);
             Assert.Equal("励磁", Ui.Get<Label>(form, "label_Sim_RY2").Text);
             Assert.Equal("Close", Ui.Get<Label>(form, "label_Sim_RY2_Out").Text);
-            Assert.Equal("OFF", Ui.Get<Label>(form, "label_Sim_RY3_Alarm").Text);
+            Assert.Equal("OFF", Ui.Get<Label>(form, "label_Sim_RY4_Alarm").Text);
+            Assert.Equal("非励磁", Ui.Get<Label>(form, "label_Sim_RY4").Text);
             Ui.Get<ComboBox>(form, "comboBox_Model").SelectedIndex = 1;
             Assert.Equal("Open", Ui.Get<Label>(form, "label_Sim_RY2_Out").Text);
             scale.Value = 78;
