@@ -154,6 +154,7 @@ namespace MS5400_config {
                 // ShowDialog blocks until the dialog closes, so Form_unit_set below always sees
                 // the unit number as it is after the user leaves the dialog.
                 unit_form.ShowDialog();
+                unit_form.Dispose();
                 // Called with the current unit value and an empty string, and only after the
                 // special unit dialog has closed.
                 Form_unit_set(((int) this.numericUpDown_unit.Value), "");
@@ -198,8 +199,15 @@ namespace MS5400_config {
             ycount = yp + 70 + 10 - 5;
             Graphics.DrawLine(P1, xcount, ycount, xcount + xsp, ycount + ysp);
 
-            // The finished bitmap replaces whatever image was shown before.
+            // The finished bitmap replaces whatever image was shown before, which is released.
+            Graphics.Dispose();
+            P1.Dispose();
+            P2.Dispose();
+            Format.Dispose();
+            Image old = pict_box.Image;
             pict_box.Image = Bmark;
+            if (old != null)
+                old.Dispose();
         }
 
 
@@ -688,7 +696,14 @@ namespace MS5400_config {
             ycount = yp - 30 - 30 + 20;
             Graphics.DrawLine(new Pen(line_Lc), xcount, ycount, xcount + xsp, ycount + ysp);
 
+            Graphics.Dispose();
+            P1.Dispose();
+            P2.Dispose();
+            Format.Dispose();
+            Image old = pict_box.Image;
             pict_box.Image = Bmark;
+            if (old != null)
+                old.Dispose();
         }
 
 
@@ -1009,7 +1024,14 @@ namespace MS5400_config {
             ycount = yp - 85;
             Graphics.DrawLine(new Pen(line_OFFc), xcount, ycount, xcount + xsp, ycount + ysp);
 
+            Graphics.Dispose();
+            P1.Dispose();
+            P2.Dispose();
+            Format.Dispose();
+            Image old = pict_box.Image;
             pict_box.Image = Bmark;
+            if (old != null)
+                old.Dispose();
             // Keeps the relay mode and output mode this diagram was last drawn with, so the shared
             // Module1 fields stay in step with the picture on screen.
             Module1.pictureBox_delay_L = ry_mode_L;

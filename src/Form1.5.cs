@@ -210,6 +210,7 @@ namespace MS5400_config
 				form = new Form_unit_user();
 				form.StartPosition = FormStartPosition.CenterParent;
 				form.ShowDialog();
+				form.Dispose();
 				value = this.numericUpDown_unit.Value;
 				this.Form_unit_set((int)value, "");
 			}
@@ -223,6 +224,7 @@ namespace MS5400_config
 			form.Closed += new EventHandler(this.Form_unit_Closed);
 			form.StartPosition = FormStartPosition.CenterParent;
 			form.ShowDialog();
+			form.Dispose();
 		}
 		/// <summary>
 		/// In these wrappers the last argument 0 marks the relay's "set" box, and 1 to 4 mark the

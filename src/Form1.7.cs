@@ -360,6 +360,7 @@
 				// access_mode is set before the dialog opens and read back after it closes.
 				Module1.access_mode = mode;
 				windows.ShowDialog();
+				windows.Dispose();
 				return Module1.access_mode;
 			}
 

@@ -386,14 +386,14 @@ namespace MS5400_config
                     // Fields are comma separated, with no handling of quoted commas. For example,
                     // "a,b,c" gives three fields, and "a,\"b,c\"" gives four.
                     str_line = line.ToString().Split(',');
-                    // Field 1 must be non-empty for the fields to be gathered. Indexes 17 to 21
-                    // need at least 22 fields. A record with 13 to 21 fields passes the length
-                    // test but throws when the loop reaches a missing index, and that exception is
-                    // swallowed.
-                    if (str_line.Length > 12 && str_line[1]!="")
+                    // Field 1 must be non-empty, and indexes 17 to 21 need at least 22 fields,
+                    // for the fields to be gathered and shown. Any other record shows nothing.
+                    if (str_line.Length > 21 && str_line[1]!="")
+                    {
                         for (int i = 17; i <= 21; i++)
                             str += str_line[i] + " ";
                         MessageBox.Show(str);
+                    }
                 }
             }
             catch (Exception e)

@@ -51,6 +51,7 @@ namespace MS5400_config
             Form form = new Form_Compare();
             form.StartPosition = FormStartPosition.CenterParent;
             form.ShowDialog();
+            form.Dispose();
         }
 
         private void button_Export_Click(object sender, EventArgs e)

@@ -1087,6 +1087,8 @@ namespace MS5400_config
 
             //画面上のピクセルデータをByマップメモリへ転送
             gs.CopyFromScreen(this.Location.X, this.Location.Y, 0, 0, this.Size);
+            gs.Dispose();
+            myGraphics.Dispose();
 
             // The caller receives the bitmap and is responsible for disposing it.
             return bm;
