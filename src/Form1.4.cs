@@ -163,6 +163,17 @@ namespace MS5400_config {
             }
         }
 
+        /// <summary>
+        /// Shows the drawn bitmap in the box and releases the one it replaces.
+        /// </summary>
+        private static void show_drawing(PictureBox pict_box, Bitmap Bmark)
+        {
+            Image old = pict_box.Image;
+            pict_box.Image = Bmark;
+            if (old != null)
+                old.Dispose();
+        }
+
         /***************************************
          * クラスオプションパネル　描画処理（スケール）
          ***************************************/
@@ -199,15 +210,12 @@ namespace MS5400_config {
             ycount = yp + 70 + 10 - 5;
             Graphics.DrawLine(P1, xcount, ycount, xcount + xsp, ycount + ysp);
 
-            // The finished bitmap replaces whatever image was shown before, which is released.
+            // The finished bitmap replaces whatever image was shown before.
             Graphics.Dispose();
             P1.Dispose();
             P2.Dispose();
             Format.Dispose();
-            Image old = pict_box.Image;
-            pict_box.Image = Bmark;
-            if (old != null)
-                old.Dispose();
+            show_drawing(pict_box, Bmark);
         }
 
 
@@ -700,10 +708,7 @@ namespace MS5400_config {
             P1.Dispose();
             P2.Dispose();
             Format.Dispose();
-            Image old = pict_box.Image;
-            pict_box.Image = Bmark;
-            if (old != null)
-                old.Dispose();
+            show_drawing(pict_box, Bmark);
         }
 
 
@@ -1028,10 +1033,7 @@ namespace MS5400_config {
             P1.Dispose();
             P2.Dispose();
             Format.Dispose();
-            Image old = pict_box.Image;
-            pict_box.Image = Bmark;
-            if (old != null)
-                old.Dispose();
+            show_drawing(pict_box, Bmark);
             // Keeps the relay mode and output mode this diagram was last drawn with, so the shared
             // Module1 fields stay in step with the picture on screen.
             Module1.pictureBox_delay_L = ry_mode_L;
