@@ -410,21 +410,17 @@ namespace MS5400_config
             // comboBox_Com
             this.comboBox_Com.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_Com.FormattingEnabled = true;
-            Point arg_E834_0 = new Point(13, 13);
-            this.comboBox_Com.Location = arg_E834_0;
+            this.comboBox_Com.Location = new Point(13, 13);
             this.comboBox_Com.Name = "comboBox_Com";
-            Size arg_E861_0 = new Size(81, 20);
-            this.comboBox_Com.Size = arg_E861_0;
+            this.comboBox_Com.Size = new Size(81, 20);
             this.comboBox_Com.Sorted = true;
             this.comboBox_Com.TabIndex = 0;
             this.comboBox_Com.DropDown += new EventHandler(this.comboBox_Com_DropDown);
 
             // button_Read
-            Point arg_E88E_0 = new Point(100, 13);
-            this.button_Read.Location = arg_E88E_0;
+            this.button_Read.Location = new Point(100, 13);
             this.button_Read.Name = "button_Read";
-            Size arg_E8BB_0 = new Size(75, 23);
-            this.button_Read.Size = arg_E8BB_0;
+            this.button_Read.Size = new Size(75, 23);
             this.button_Read.TabIndex = 1;
             this.button_Read.Text = "Read";
             this.toolTip_Info.SetToolTip(this.button_Read, "MS5405DCから設定を読み出します");
@@ -442,55 +438,45 @@ namespace MS5400_config
             this.groupBox_InRange.Controls.Add(this.label_In_TitleZ);
             this.groupBox_InRange.Controls.Add(this.label_InRange_Title);
             this.groupBox_InRange.Controls.Add(this.comboBox_InRange);
-            Point arg_E921_0 = new Point(12, 91);
-            this.groupBox_InRange.Location = arg_E921_0;
+            this.groupBox_InRange.Location = new Point(12, 91);
             this.groupBox_InRange.Name = "groupBox_InRange";
-            Size arg_E94E_0 = new Size(287, 122);
-            this.groupBox_InRange.Size = arg_E94E_0;
+            this.groupBox_InRange.Size = new Size(287, 122);
             this.groupBox_InRange.TabIndex = 6;
             this.groupBox_InRange.TabStop = false;
             this.groupBox_InRange.Text = "入力設定";
 
             // textBox_InSW
             this.textBox_InSW.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            Point arg_E97B_0 = new Point(125, 94);
-            this.textBox_InSW.Location = arg_E97B_0;
+            this.textBox_InSW.Location = new Point(125, 94);
             this.textBox_InSW.MaxLength = 10;
             this.textBox_InSW.Name = "textBox_InSW";
             this.textBox_InSW.ReadOnly = true;
-            Size arg_E9A8_0 = new Size(150, 19);
-            this.textBox_InSW.Size = arg_E9A8_0;
+            this.textBox_InSW.Size = new Size(150, 19);
             this.textBox_InSW.TabIndex = 9;
             this.textBox_InSW.Text = "Vin";
             this.toolTip_Info.SetToolTip(this.textBox_InSW, "本体背面の入力信号切替スイッチの設定を表示します\r\nご使用時は本体のスイッチ設定を表示と合わせてください");
 
             // label_InSW_Title
             this.label_InSW_Title.AutoSize = true;
-            Point arg_E9E2_0 = new Point(7, 97);
-            this.label_InSW_Title.Location = arg_E9E2_0;
+            this.label_InSW_Title.Location = new Point(7, 97);
             this.label_InSW_Title.Name = "label_InSW_Title";
-            Size arg_EA0F_0 = new Size(111, 12);
-            this.label_InSW_Title.Size = arg_EA0F_0;
+            this.label_InSW_Title.Size = new Size(111, 12);
             this.label_InSW_Title.TabIndex = 8;
             this.label_InSW_Title.Text = "入力信号切替スイッチ";
 
             // label_In_UnitZ
             this.label_In_UnitZ.AutoSize = true;
-            Point arg_EA38_0 = new Point(172, 72);
-            this.label_In_UnitZ.Location = arg_EA38_0;
+            this.label_In_UnitZ.Location = new Point(172, 72);
             this.label_In_UnitZ.Name = "label_In_UnitZ";
-            Size arg_EA65_0 = new Size(22, 12);
-            this.label_In_UnitZ.Size = arg_EA65_0;
+            this.label_In_UnitZ.Size = new Size(22, 12);
             this.label_In_UnitZ.TabIndex = 7;
             this.label_In_UnitZ.Text = "mA";
 
             // label_In_UnitS
             this.label_In_UnitS.AutoSize = true;
-            Point arg_EA8E_0 = new Point(172, 47);
-            this.label_In_UnitS.Location = arg_EA8E_0;
+            this.label_In_UnitS.Location = new Point(172, 47);
             this.label_In_UnitS.Name = "label_In_UnitS";
-            Size arg_EABB_0 = new Size(22, 12);
-            this.label_In_UnitS.Size = arg_EABB_0;
+            this.label_In_UnitS.Size = new Size(22, 12);
             this.label_In_UnitS.TabIndex = 6;
             this.label_In_UnitS.Text = "mV";
 
@@ -503,8 +489,7 @@ namespace MS5400_config
 				0,
 				65536
 			});
-            Point arg_EAF2_0 = new Point(73, 45);
-            this.numericUpDown_In_S.Location = arg_EAF2_0;
+            this.numericUpDown_In_S.Location = new Point(73, 45);
             this.numericUpDown_In_S.Maximum = new decimal(new int[]
 			{
 				10,
@@ -520,8 +505,7 @@ namespace MS5400_config
 				-2147483648
 			});
             this.numericUpDown_In_S.Name = "numericUpDown_In_S";
-            Size arg_EB4F_0 = new Size(93, 19);
-            this.numericUpDown_In_S.Size = arg_EB4F_0;
+            this.numericUpDown_In_S.Size = new Size(93, 19);
             this.numericUpDown_In_S.TabIndex = 1;
             this.numericUpDown_In_S.TextAlign = HorizontalAlignment.Right;
             this.toolTip_Info.SetToolTip(this.numericUpDown_In_S, "設定範囲：-8V～+10V（最小スパン2V）");
@@ -545,8 +529,7 @@ namespace MS5400_config
 				0,
 				65536
 			});
-            Point arg_EC6C_0 = new Point(73, 70);
-            this.numericUpDown_In_Z.Location = arg_EC6C_0;
+            this.numericUpDown_In_Z.Location = new Point(73, 70);
             this.numericUpDown_In_Z.Maximum = new decimal(new int[]
 			{
 				10,
@@ -562,8 +545,7 @@ namespace MS5400_config
 				-2147483648
 			});
             this.numericUpDown_In_Z.Name = "numericUpDown_In_Z";
-            Size arg_ECC9_0 = new Size(93, 19);
-            this.numericUpDown_In_Z.Size = arg_ECC9_0;
+            this.numericUpDown_In_Z.Size = new Size(93, 19);
             this.numericUpDown_In_Z.TabIndex = 2;
             this.numericUpDown_In_Z.TextAlign = HorizontalAlignment.Right;
             this.toolTip_Info.SetToolTip(this.numericUpDown_In_Z, "設定範囲：-10V～+8V（最小スパン2V）");
@@ -580,31 +562,25 @@ namespace MS5400_config
 
             // label_In_TitleS
             this.label_In_TitleS.AutoSize = true;
-            Point arg_EDE6_0 = new Point(35, 47);
-            this.label_In_TitleS.Location = arg_EDE6_0;
+            this.label_In_TitleS.Location = new Point(35, 47);
             this.label_In_TitleS.Name = "label_In_TitleS";
-            Size arg_EE13_0 = new Size(29, 12);
-            this.label_In_TitleS.Size = arg_EE13_0;
+            this.label_In_TitleS.Size = new Size(29, 12);
             this.label_In_TitleS.TabIndex = 3;
             this.label_In_TitleS.Text = "100%";
 
             // label_In_TitleZ
             this.label_In_TitleZ.AutoSize = true;
-            Point arg_EE3C_0 = new Point(47, 72);
-            this.label_In_TitleZ.Location = arg_EE3C_0;
+            this.label_In_TitleZ.Location = new Point(47, 72);
             this.label_In_TitleZ.Name = "label_In_TitleZ";
-            Size arg_EE69_0 = new Size(17, 12);
-            this.label_In_TitleZ.Size = arg_EE69_0;
+            this.label_In_TitleZ.Size = new Size(17, 12);
             this.label_In_TitleZ.TabIndex = 2;
             this.label_In_TitleZ.Text = "0%";
 
             // label_InRange_Title
             this.label_InRange_Title.AutoSize = true;
-            Point arg_EE92_0 = new Point(7, 21);
-            this.label_InRange_Title.Location = arg_EE92_0;
+            this.label_InRange_Title.Location = new Point(7, 21);
             this.label_InRange_Title.Name = "label_InRange_Title";
-            Size arg_EEBF_0 = new Size(57, 12);
-            this.label_InRange_Title.Size = arg_EEBF_0;
+            this.label_InRange_Title.Size = new Size(57, 12);
             this.label_InRange_Title.TabIndex = 1;
             this.label_InRange_Title.Text = "入力レンジ";
 
@@ -618,11 +594,9 @@ namespace MS5400_config
 				"±2V",
 				"±200mV"
 			});
-            Point arg_EF47_0 = new Point(73, 18);
-            this.comboBox_InRange.Location = arg_EF47_0;
+            this.comboBox_InRange.Location = new Point(73, 18);
             this.comboBox_InRange.Name = "comboBox_InRange";
-            Size arg_EF74_0 = new Size(121, 20);
-            this.comboBox_InRange.Size = arg_EF74_0;
+            this.comboBox_InRange.Size = new Size(121, 20);
             this.comboBox_InRange.TabIndex = 0;
             this.toolTip_Info.SetToolTip(this.comboBox_InRange, "入力レンジを選択します");
             this.comboBox_InRange.SelectedIndexChanged += new EventHandler(this.comboBox_InRange_SelectedIndexChanged);
@@ -639,18 +613,15 @@ namespace MS5400_config
             this.groupBox_Scale.Controls.Add(this.label_Scale_TitleS);
             this.groupBox_Scale.Controls.Add(this.label_Scale_TitleZ);
             this.groupBox_Scale.Controls.Add(this.label_Scale_TitleD);
-            Point arg_F00D_0 = new Point(305, 91);
-            this.groupBox_Scale.Location = arg_F00D_0;
+            this.groupBox_Scale.Location = new Point(305, 91);
             this.groupBox_Scale.Name = "groupBox_Scale";
-            Size arg_F03A_0 = new Size(266, 122);
-            this.groupBox_Scale.Size = arg_F03A_0;
+            this.groupBox_Scale.Size = new Size(266, 122);
             this.groupBox_Scale.TabIndex = 7;
             this.groupBox_Scale.TabStop = false;
             this.groupBox_Scale.Text = "スケーリング表示設定";
 
             // numericUpDown_unit
-            Point arg_F067_0 = new Point(87, 19);
-            this.numericUpDown_unit.Location = arg_F067_0;
+            this.numericUpDown_unit.Location = new Point(87, 19);
             this.numericUpDown_unit.Maximum = new decimal(new int[]
 			{
 				122,
@@ -666,8 +637,7 @@ namespace MS5400_config
 				0
 			});
             this.numericUpDown_unit.Name = "numericUpDown_unit";
-            Size arg_F0C8_0 = new Size(45, 19);
-            this.numericUpDown_unit.Size = arg_F0C8_0;
+            this.numericUpDown_unit.Size = new Size(45, 19);
             this.numericUpDown_unit.TabIndex = 1;
             this.numericUpDown_unit.TextAlign = HorizontalAlignment.Right;
             this.toolTip_Info.SetToolTip(this.numericUpDown_unit, "スケーリング表示の単位を設定します");
@@ -682,11 +652,9 @@ namespace MS5400_config
             this.numericUpDown_unit.Leave += new EventHandler(this.numericUpDown_Leave);
 
             // button_unit
-            Point arg_F0F5_0 = new Point(6, 16);
-            this.button_unit.Location = arg_F0F5_0;
+            this.button_unit.Location = new Point(6, 16);
             this.button_unit.Name = "button_unit";
-            Size arg_F122_0 = new Size(75, 23);
-            this.button_unit.Size = arg_F122_0;
+            this.button_unit.Size = new Size(75, 23);
             this.button_unit.TabIndex = 0;
             this.button_unit.Text = "単位選択";
             this.button_unit.UseVisualStyleBackColor = true;
@@ -694,21 +662,18 @@ namespace MS5400_config
 
             // textBox_unit
             this.textBox_unit.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            Point arg_F14C_0 = new Point(138, 18);
-            this.textBox_unit.Location = arg_F14C_0;
+            this.textBox_unit.Location = new Point(138, 18);
             this.textBox_unit.MaxLength = 20;
             this.textBox_unit.Name = "textBox_unit";
             this.textBox_unit.ReadOnly = true;
-            Size arg_F179_0 = new Size(115, 19);
-            this.textBox_unit.Size = arg_F179_0;
+            this.textBox_unit.Size = new Size(115, 19);
             this.textBox_unit.TabIndex = 2;
             this.textBox_unit.TextChanged += new EventHandler(this.textBox_unit_TextChanged);
             this.textBox_unit.Click += new EventHandler(this.textBox_unit_Click);
             this.textBox_unit.Enter += new EventHandler(this.textBox_unit_Enter);
 
             // numericUpDown_Scale_D
-            Point arg_F1A0_0 = new Point(87, 95);
-            this.numericUpDown_Scale_D.Location = arg_F1A0_0;
+            this.numericUpDown_Scale_D.Location = new Point(87, 95);
             this.numericUpDown_Scale_D.Maximum = new decimal(new int[]
 			{
 				4,
@@ -717,8 +682,7 @@ namespace MS5400_config
 				0
 			});
             this.numericUpDown_Scale_D.Name = "numericUpDown_Scale_D";
-            Size arg_F1E9_0 = new Size(45, 19);
-            this.numericUpDown_Scale_D.Size = arg_F1E9_0;
+            this.numericUpDown_Scale_D.Size = new Size(45, 19);
             this.numericUpDown_Scale_D.TabIndex = 3;
             this.numericUpDown_Scale_D.TextAlign = HorizontalAlignment.Right;
             this.toolTip_Info.SetToolTip(this.numericUpDown_Scale_D, "スケーリング表示の小数点以下の表示桁数設定します\r\n設定範囲：0～4");
@@ -728,30 +692,24 @@ namespace MS5400_config
 
             // label_Scale_UnitS
             this.label_Scale_UnitS.AutoSize = true;
-            Point arg_F216_0 = new Point(138, 47);
-            this.label_Scale_UnitS.Location = arg_F216_0;
+            this.label_Scale_UnitS.Location = new Point(138, 47);
             this.label_Scale_UnitS.Name = "label_Scale_UnitS";
-            Size arg_F243_0 = new Size(22, 12);
-            this.label_Scale_UnitS.Size = arg_F243_0;
+            this.label_Scale_UnitS.Size = new Size(22, 12);
             this.label_Scale_UnitS.TabIndex = 7;
             this.label_Scale_UnitS.Text = "mV";
 
             // label_Scale_UnitZ
             this.label_Scale_UnitZ.AutoSize = true;
-            Point arg_F26C_0 = new Point(138, 72);
-            this.label_Scale_UnitZ.Location = arg_F26C_0;
+            this.label_Scale_UnitZ.Location = new Point(138, 72);
             this.label_Scale_UnitZ.Name = "label_Scale_UnitZ";
-            Size arg_F299_0 = new Size(22, 12);
-            this.label_Scale_UnitZ.Size = arg_F299_0;
+            this.label_Scale_UnitZ.Size = new Size(22, 12);
             this.label_Scale_UnitZ.TabIndex = 6;
             this.label_Scale_UnitZ.Text = "mA";
 
             // numericUpDown_Scale_Z
-            Point arg_F2C2_0 = new Point(52, 70);
-            this.numericUpDown_Scale_Z.Location = arg_F2C2_0;
+            this.numericUpDown_Scale_Z.Location = new Point(52, 70);
             this.numericUpDown_Scale_Z.Name = "numericUpDown_Scale_Z";
-            Size arg_F2EF_0 = new Size(80, 19);
-            this.numericUpDown_Scale_Z.Size = arg_F2EF_0;
+            this.numericUpDown_Scale_Z.Size = new Size(80, 19);
             this.numericUpDown_Scale_Z.TabIndex = 5;
             this.numericUpDown_Scale_Z.TextAlign = HorizontalAlignment.Right;
             this.toolTip_Info.SetToolTip(this.numericUpDown_Scale_Z, "入力0%時の表示値を設定します\r\n設定範囲：-9999～99999");
@@ -760,11 +718,9 @@ namespace MS5400_config
             this.numericUpDown_Scale_Z.Enter += new EventHandler(this.numericUpDown_Scale_Z_Enter);
 
             // numericUpDown_Scale_S
-            Point arg_F320_0 = new Point(52, 45);
-            this.numericUpDown_Scale_S.Location = arg_F320_0;
+            this.numericUpDown_Scale_S.Location = new Point(52, 45);
             this.numericUpDown_Scale_S.Name = "numericUpDown_Scale_S";
-            Size arg_F34D_0 = new Size(80, 19);
-            this.numericUpDown_Scale_S.Size = arg_F34D_0;
+            this.numericUpDown_Scale_S.Size = new Size(80, 19);
             this.numericUpDown_Scale_S.TabIndex = 4;
             this.numericUpDown_Scale_S.TextAlign = HorizontalAlignment.Right;
             this.toolTip_Info.SetToolTip(this.numericUpDown_Scale_S, "入力100%時の表示値を設定します\r\n設定範囲：-9999～99999");
@@ -774,42 +730,33 @@ namespace MS5400_config
 
             // label_Scale_TitleS
             this.label_Scale_TitleS.AutoSize = true;
-            Point arg_F37E_0 = new Point(17, 47);
-            this.label_Scale_TitleS.Location = arg_F37E_0;
+            this.label_Scale_TitleS.Location = new Point(17, 47);
             this.label_Scale_TitleS.Name = "label_Scale_TitleS";
-            Size arg_F3AB_0 = new Size(29, 12);
-            this.label_Scale_TitleS.Size = arg_F3AB_0;
+            this.label_Scale_TitleS.Size = new Size(29, 12);
             this.label_Scale_TitleS.TabIndex = 3;
             this.label_Scale_TitleS.Text = "100%";
 
             // label_Scale_TitleZ
             this.label_Scale_TitleZ.AutoSize = true;
-            Point arg_F3D4_0 = new Point(29, 72);
-            this.label_Scale_TitleZ.Location = arg_F3D4_0;
+            this.label_Scale_TitleZ.Location = new Point(29, 72);
             this.label_Scale_TitleZ.Name = "label_Scale_TitleZ";
-            Size arg_F401_0 = new Size(17, 12);
-            this.label_Scale_TitleZ.Size = arg_F401_0;
+            this.label_Scale_TitleZ.Size = new Size(17, 12);
             this.label_Scale_TitleZ.TabIndex = 2;
             this.label_Scale_TitleZ.Text = "0%";
 
             // label_Scale_TitleD
             this.label_Scale_TitleD.AutoSize = true;
-            Point arg_F42A_0 = new Point(17, 97);
-            this.label_Scale_TitleD.Location = arg_F42A_0;
+            this.label_Scale_TitleD.Location = new Point(17, 97);
             this.label_Scale_TitleD.Name = "label_Scale_TitleD";
-            Size arg_F457_0 = new Size(65, 12);
-            this.label_Scale_TitleD.Size = arg_F457_0;
+            this.label_Scale_TitleD.Size = new Size(65, 12);
             this.label_Scale_TitleD.TabIndex = 1;
             this.label_Scale_TitleD.Text = "小数点位置";
 
             // label_Line_z
-            Color arg_F480_0 = Color.Black;
-            this.label_Line_z.BackColor = arg_F480_0;
-            Point arg_F48D_0 = new Point(711, 93);
-            this.label_Line_z.Location = arg_F48D_0;
+            this.label_Line_z.BackColor = Color.Black;
+            this.label_Line_z.Location = new Point(711, 93);
             this.label_Line_z.Name = "label_Line_z";
-            Size arg_F4BA_0 = new Size(120, 1);
-            this.label_Line_z.Size = arg_F4BA_0;
+            this.label_Line_z.Size = new Size(120, 1);
             this.label_Line_z.TabIndex = 12;
             this.label_Line_z.Click += new EventHandler(this.label_Line_z_Click);
             this.label_Line_z.MouseEnter += new EventHandler(this.label_Line_z_MouseEnter);
@@ -817,11 +764,9 @@ namespace MS5400_config
 
             // label_Text_z
             this.label_Text_z.ImageAlign = ContentAlignment.MiddleRight;
-            Point arg_F4EE_0 = new Point(578, 87);
-            this.label_Text_z.Location = arg_F4EE_0;
+            this.label_Text_z.Location = new Point(578, 87);
             this.label_Text_z.Name = "label_Text_z";
-            Size arg_F51B_0 = new Size(126, 24);
-            this.label_Text_z.Size = arg_F51B_0;
+            this.label_Text_z.Size = new Size(126, 24);
             this.label_Text_z.TabIndex = 14;
             this.label_Text_z.Text = "9999.9WWWWWWWWW\r\n(0%)";
             this.label_Text_z.TextAlign = ContentAlignment.MiddleRight;
@@ -831,11 +776,9 @@ namespace MS5400_config
 
             // label_Text_s
             this.label_Text_s.ImageAlign = ContentAlignment.MiddleRight;
-            Point arg_F54A_0 = new Point(578, 37);
-            this.label_Text_s.Location = arg_F54A_0;
+            this.label_Text_s.Location = new Point(578, 37);
             this.label_Text_s.Name = "label_Text_s";
-            Size arg_F577_0 = new Size(126, 24);
-            this.label_Text_s.Size = arg_F577_0;
+            this.label_Text_s.Size = new Size(126, 24);
             this.label_Text_s.TabIndex = 16;
             this.label_Text_s.Text = "9999.9WWWWWWWWW\r\n(100%)";
             this.label_Text_s.TextAlign = ContentAlignment.MiddleRight;
@@ -844,49 +787,38 @@ namespace MS5400_config
             this.label_Text_s.MouseLeave += new EventHandler(this.label_Line_s_MouseLeave);
 
             // label_Line_s
-            Color arg_F5A6_0 = Color.Black;
-            this.label_Line_s.BackColor = arg_F5A6_0;
-            Point arg_F5B3_0 = new Point(711, 43);
-            this.label_Line_s.Location = arg_F5B3_0;
+            this.label_Line_s.BackColor = Color.Black;
+            this.label_Line_s.Location = new Point(711, 43);
             this.label_Line_s.Name = "label_Line_s";
-            Size arg_F5E0_0 = new Size(120, 1);
-            this.label_Line_s.Size = arg_F5E0_0;
+            this.label_Line_s.Size = new Size(120, 1);
             this.label_Line_s.TabIndex = 15;
             this.label_Line_s.Click += new EventHandler(this.label_Line_s_Click);
             this.label_Line_s.MouseEnter += new EventHandler(this.label_Line_s_MouseEnter);
             this.label_Line_s.MouseLeave += new EventHandler(this.label_Line_s_MouseLeave);
 
             // label_Line_ryH
-            Color arg_F614_0 = Color.Black;
-            this.label_Line_ryH.BackColor = arg_F614_0;
-            Point arg_F621_0 = new Point(706, 181);
-            this.label_Line_ryH.Location = arg_F621_0;
+            this.label_Line_ryH.BackColor = Color.Black;
+            this.label_Line_ryH.Location = new Point(706, 181);
             this.label_Line_ryH.Name = "label_Line_ryH";
-            Size arg_F64E_0 = new Size(200, 1);
-            this.label_Line_ryH.Size = arg_F64E_0;
+            this.label_Line_ryH.Size = new Size(200, 1);
             this.label_Line_ryH.TabIndex = 17;
             this.label_Line_ryH.MouseEnter += new EventHandler(this.label_Text_ryH_MouseEnter);
             this.label_Line_ryH.MouseLeave += new EventHandler(this.label_Text_ryH_MouseLeave);
 
             // label_Line_rsH
-            Color arg_F675_0 = Color.Black;
-            this.label_Line_rsH.BackColor = arg_F675_0;
-            Point arg_F682_0 = new Point(706, 201);
-            this.label_Line_rsH.Location = arg_F682_0;
+            this.label_Line_rsH.BackColor = Color.Black;
+            this.label_Line_rsH.Location = new Point(706, 201);
             this.label_Line_rsH.Name = "label_Line_rsH";
-            Size arg_F6AF_0 = new Size(200, 1);
-            this.label_Line_rsH.Size = arg_F6AF_0;
+            this.label_Line_rsH.Size = new Size(200, 1);
             this.label_Line_rsH.TabIndex = 18;
             this.label_Line_rsH.MouseEnter += new EventHandler(this.label_Text_rsH_MouseEnter);
             this.label_Line_rsH.MouseLeave += new EventHandler(this.label_Text_rsH_MouseLeave);
 
             // label_Text_ryH
             this.label_Text_ryH.AutoSize = true;
-            Point arg_F6D6_0 = new Point(663, 175);
-            this.label_Text_ryH.Location = arg_F6D6_0;
+            this.label_Text_ryH.Location = new Point(663, 175);
             this.label_Text_ryH.Name = "label_Text_ryH";
-            Size arg_F703_0 = new Size(41, 12);
-            this.label_Text_ryH.Size = arg_F703_0;
+            this.label_Text_ryH.Size = new Size(41, 12);
             this.label_Text_ryH.TabIndex = 19;
             this.label_Text_ryH.Text = "動作点";
             this.label_Text_ryH.MouseEnter += new EventHandler(this.label_Text_ryH_MouseEnter);
@@ -894,11 +826,9 @@ namespace MS5400_config
 
             // label_Text_rsH
             this.label_Text_rsH.AutoSize = true;
-            Point arg_F72C_0 = new Point(907, 185);
-            this.label_Text_rsH.Location = arg_F72C_0;
+            this.label_Text_rsH.Location = new Point(907, 185);
             this.label_Text_rsH.Name = "label_Text_rsH";
-            Size arg_F759_0 = new Size(69, 12);
-            this.label_Text_rsH.Size = arg_F759_0;
+            this.label_Text_rsH.Size = new Size(69, 12);
             this.label_Text_rsH.TabIndex = 20;
             this.label_Text_rsH.Text = "ヒステリシス幅";
             this.label_Text_rsH.MouseEnter += new EventHandler(this.label_Text_rsH_MouseEnter);
@@ -906,11 +836,9 @@ namespace MS5400_config
 
             // label_Text_rsL
             this.label_Text_rsL.AutoSize = true;
-            Point arg_F782_0 = new Point(907, 315);
-            this.label_Text_rsL.Location = arg_F782_0;
+            this.label_Text_rsL.Location = new Point(907, 315);
             this.label_Text_rsL.Name = "label_Text_rsL";
-            Size arg_F7AF_0 = new Size(69, 12);
-            this.label_Text_rsL.Size = arg_F7AF_0;
+            this.label_Text_rsL.Size = new Size(69, 12);
             this.label_Text_rsL.TabIndex = 24;
             this.label_Text_rsL.Text = "ヒステリシス幅";
             this.label_Text_rsL.MouseEnter += new EventHandler(this.label_Text_rsL_MouseEnter);
@@ -918,44 +846,35 @@ namespace MS5400_config
 
             // label_Text_ryL
             this.label_Text_ryL.AutoSize = true;
-            Point arg_F7D8_0 = new Point(663, 325);
-            this.label_Text_ryL.Location = arg_F7D8_0;
+            this.label_Text_ryL.Location = new Point(663, 325);
             this.label_Text_ryL.Name = "label_Text_ryL";
-            Size arg_F805_0 = new Size(41, 12);
-            this.label_Text_ryL.Size = arg_F805_0;
+            this.label_Text_ryL.Size = new Size(41, 12);
             this.label_Text_ryL.TabIndex = 23;
             this.label_Text_ryL.Text = "動作点";
             this.label_Text_ryL.MouseEnter += new EventHandler(this.label_Text_ryL_MouseEnter);
             this.label_Text_ryL.MouseLeave += new EventHandler(this.label_Text_ryL_MouseLeave);
 
             // label_Line_rsL
-            Color arg_F834_0 = Color.Black;
-            this.label_Line_rsL.BackColor = arg_F834_0;
-            Point arg_F841_0 = new Point(706, 311);
-            this.label_Line_rsL.Location = arg_F841_0;
+            this.label_Line_rsL.BackColor = Color.Black;
+            this.label_Line_rsL.Location = new Point(706, 311);
             this.label_Line_rsL.Name = "label_Line_rsL";
-            Size arg_F86E_0 = new Size(200, 1);
-            this.label_Line_rsL.Size = arg_F86E_0;
+            this.label_Line_rsL.Size = new Size(200, 1);
             this.label_Line_rsL.TabIndex = 22;
             this.label_Line_rsL.MouseEnter += new EventHandler(this.label_Text_rsL_MouseEnter);
             this.label_Line_rsL.MouseLeave += new EventHandler(this.label_Text_rsL_MouseLeave);
 
             // label_Line_ryL
-            Color arg_F897_0 = Color.Black;
-            this.label_Line_ryL.BackColor = arg_F897_0;
-            Point arg_F8A4_0 = new Point(706, 331);
-            this.label_Line_ryL.Location = arg_F8A4_0;
+            this.label_Line_ryL.BackColor = Color.Black;
+            this.label_Line_ryL.Location = new Point(706, 331);
             this.label_Line_ryL.Name = "label_Line_ryL";
-            Size arg_F8D1_0 = new Size(200, 1);
-            this.label_Line_ryL.Size = arg_F8D1_0;
+            this.label_Line_ryL.Size = new Size(200, 1);
             this.label_Line_ryL.TabIndex = 21;
             this.label_Line_ryL.MouseEnter += new EventHandler(this.label_Text_ryL_MouseEnter);
             this.label_Line_ryL.MouseLeave += new EventHandler(this.label_Text_ryL_MouseLeave);
 
             // label_Text_rmH
             this.label_Text_rmH.AutoSize = true;
-            Point arg_F8FA_0 = new Point(582, 185);
-            this.label_Text_rmH.Location = arg_F8FA_0;
+            this.label_Text_rmH.Location = new Point(582, 185);
             this.label_Text_rmH.Name = "label_Text_rmH";
 
             InitializeComponentPart2();
