@@ -15,18 +15,17 @@ namespace MS5400_config
 		/// </summary>
 		private unsafe void string2text(string str_text, char* text, int len)
 		{
-			int num2;
-			char[] array = null;
-			array = str_text.ToCharArray();
-			for (num2 = 0; num2 < len && num2 < array.Length; num2++)
+			int i;
+			char[] chars = str_text.ToCharArray();
+			for (i = 0; i < len && i < chars.Length; i++)
 			{
-				text[num2] = array[num2];
+				text[i] = chars[i];
 			}
 			// Ends a shorter string right after its last character. The following line ends a
 			// string that filled the whole buffer.
-			if (num2 < len)
+			if (i < len)
 			{
-				text[num2] = '\0';
+				text[i] = '\0';
 			}
 			// This always runs, even after the terminator above, so a string of len or more
 			// characters loses its last copied character.
@@ -39,22 +38,12 @@ namespace MS5400_config
 		/// </summary>
 		private int read_csv_format(StreamReader myStream)
 		{
-			string[] array = null;
-			int result;
-			string text = myStream.ReadLine();
-			array = text.Split(new char[]
+			string[] fields = myStream.ReadLine().Split(',');
+			if (fields.Length < 3)
 			{
-				','
-			});
-			if (array.Length < 3)
-			{
-				result = 0;
+				return 0;
 			}
-			else
-			{
-				result = Convert.ToInt32(array[2]);
-			}
-			return result;
+			return Convert.ToInt32(fields[2]);
 		}
 		private void button_No1_Click(object sender, EventArgs e)
 		{
@@ -70,23 +59,17 @@ namespace MS5400_config
 		/// </summary>
 		private Panel panel_no(int no)
 		{
-			Panel result;
 			switch (no)
 			{
 			case 2:
-				result = this.panel_No2;
-				break;
+				return this.panel_No2;
 			case 3:
-				result = this.panel_No3;
-				break;
+				return this.panel_No3;
 			case 4:
-				result = this.panel_No4;
-				break;
+				return this.panel_No4;
 			default:
-				result = this.panel_No1;
-				break;
+				return this.panel_No1;
 			}
-			return result;
 		}
 		/// <summary>
 		/// Only 4 and 5 have labels of their own. Every other value, including 2 and 3, falls back
@@ -94,20 +77,15 @@ namespace MS5400_config
 		/// </summary>
 		private Label label_sim_DispU(int no)
 		{
-			Label result;
 			switch (no)
 			{
 			case 4:
-				result = this.label_Sim_DispU4;
-				break;
+				return this.label_Sim_DispU4;
 			case 5:
-				result = this.label_Sim_DispU5;
-				break;
+				return this.label_Sim_DispU5;
 			default:
-				result = this.label_Sim_DispU1;
-				break;
+				return this.label_Sim_DispU1;
 			}
-			return result;
 		}
 		/// <summary>
 		/// The switch is on no - 2, so 2 to 5 select D2 to D5. Any other value gives
@@ -115,26 +93,19 @@ namespace MS5400_config
 		/// </summary>
 		private Label label_sim_DispD(int no)
 		{
-			Label result;
 			switch (no - 2)
 			{
 			case 0:
-				result = this.label_Sim_DispD2;
-				break;
+				return this.label_Sim_DispD2;
 			case 1:
-				result = this.label_Sim_DispD3;
-				break;
+				return this.label_Sim_DispD3;
 			case 2:
-				result = this.label_Sim_DispD4;
-				break;
+				return this.label_Sim_DispD4;
 			case 3:
-				result = this.label_Sim_DispD5;
-				break;
+				return this.label_Sim_DispD5;
 			default:
-				result = this.label_Sim_DispD1;
-				break;
+				return this.label_Sim_DispD1;
 			}
-			return result;
 		}
 		/// <summary>
 		/// Same mapping as label_sim_DispU: 4 and 5 are distinct, everything else gives
@@ -142,20 +113,15 @@ namespace MS5400_config
 		/// </summary>
 		private Label label_dispU(int no)
 		{
-			Label result;
 			switch (no)
 			{
 			case 4:
-				result = this.label_dispU4;
-				break;
+				return this.label_dispU4;
 			case 5:
-				result = this.label_dispU5;
-				break;
+				return this.label_dispU5;
 			default:
-				result = this.label_dispU1;
-				break;
+				return this.label_dispU1;
 			}
-			return result;
 		}
 		/// <summary>
 		/// Same mapping as label_sim_DispD: 2 to 5 select D2 to D5, everything else gives
@@ -163,26 +129,19 @@ namespace MS5400_config
 		/// </summary>
 		private Label label_dispD(int no)
 		{
-			Label result;
 			switch (no - 2)
 			{
 			case 0:
-				result = this.label_dispD2;
-				break;
+				return this.label_dispD2;
 			case 1:
-				result = this.label_dispD3;
-				break;
+				return this.label_dispD3;
 			case 2:
-				result = this.label_dispD4;
-				break;
+				return this.label_dispD4;
 			case 3:
-				result = this.label_dispD5;
-				break;
+				return this.label_dispD5;
 			default:
-				result = this.label_dispD1;
-				break;
+				return this.label_dispD1;
 			}
-			return result;
 		}
 		private void button_No2_Click(object sender, EventArgs e)
 		{
@@ -199,26 +158,21 @@ namespace MS5400_config
 		/// </summary>
 		private void Form_unit_Closed(object sender, EventArgs e)
 		{
-			Form form = null;
-			decimal value;
-			decimal d = Module1.unit_no;
-			this.numericUpDown_unit.Value = d;
+			this.numericUpDown_unit.Value = Module1.unit_no;
 			// Unit 122 opens a second dialog. ShowDialog blocks until that dialog closes, so the
 			// unit box is read afterwards and gets any change made meanwhile.
 			if (Module1.unit_no == 122)
 			{
-				form = new Form_unit_user();
+				Form form = new Form_unit_user();
 				form.StartPosition = FormStartPosition.CenterParent;
 				form.ShowDialog();
 				form.Dispose();
-				value = this.numericUpDown_unit.Value;
-				this.Form_unit_set((int)value, "");
+				this.Form_unit_set((int)this.numericUpDown_unit.Value, "");
 			}
 		}
 		private void button_unit_Click(object sender, EventArgs e)
 		{
-			Form form = null;
-			form = new Form_unit();
+			Form form = new Form_unit();
 			// The handler is attached before ShowDialog, so it is already in place when the modal
 			// dialog closes.
 			form.Closed += new EventHandler(this.Form_unit_Closed);
@@ -312,103 +266,73 @@ namespace MS5400_config
 		}
 		private RadioButton radioButton_ry_dis(int ry)
 		{
-			RadioButton result;
 			switch (ry)
 			{
 			case 2:
-				result = this.radioButton_RY2_Dis;
-				break;
+				return this.radioButton_RY2_Dis;
 			case 3:
-				result = this.radioButton_RY3_Dis;
-				break;
+				return this.radioButton_RY3_Dis;
 			case 4:
-				result = this.radioButton_RY4_Dis;
-				break;
+				return this.radioButton_RY4_Dis;
 			default:
-				result = this.radioButton_RY1_Dis;
-				break;
+				return this.radioButton_RY1_Dis;
 			}
-			return result;
 		}
 		private RadioButton radioButton_ry_h(int ry)
 		{
-			RadioButton result;
 			switch (ry)
 			{
 			case 2:
-				result = this.radioButton_RY2_H;
-				break;
+				return this.radioButton_RY2_H;
 			case 3:
-				result = this.radioButton_RY3_H;
-				break;
+				return this.radioButton_RY3_H;
 			case 4:
-				result = this.radioButton_RY4_H;
-				break;
+				return this.radioButton_RY4_H;
 			default:
-				result = this.radioButton_RY1_H;
-				break;
+				return this.radioButton_RY1_H;
 			}
-			return result;
 		}
 		private RadioButton radioButton_ry_l(int ry)
 		{
-			RadioButton result;
 			switch (ry)
 			{
 			case 2:
-				result = this.radioButton_RY2_L;
-				break;
+				return this.radioButton_RY2_L;
 			case 3:
-				result = this.radioButton_RY3_L;
-				break;
+				return this.radioButton_RY3_L;
 			case 4:
-				result = this.radioButton_RY4_L;
-				break;
+				return this.radioButton_RY4_L;
 			default:
-				result = this.radioButton_RY1_L;
-				break;
+				return this.radioButton_RY1_L;
 			}
-			return result;
 		}
 		private RadioButton radioButton_ry_e(int ry)
 		{
-			RadioButton result;
 			switch (ry)
 			{
 			case 2:
-				result = this.radioButton_RY2_E;
-				break;
+				return this.radioButton_RY2_E;
 			case 3:
-				result = this.radioButton_RY3_E;
-				break;
+				return this.radioButton_RY3_E;
 			case 4:
-				result = this.radioButton_RY4_E;
-				break;
+				return this.radioButton_RY4_E;
 			default:
-				result = this.radioButton_RY1_E;
-				break;
+				return this.radioButton_RY1_E;
 			}
-			return result;
 		}
 		private RadioButton radioButton_ry_d(int ry)
 		{
-			RadioButton result;
 			switch (ry)
 			{
 			case 2:
-				result = this.radioButton_RY2_D;
-				break;
+				return this.radioButton_RY2_D;
 			case 3:
-				result = this.radioButton_RY3_D;
-				break;
+				return this.radioButton_RY3_D;
 			case 4:
-				result = this.radioButton_RY4_D;
-				break;
+				return this.radioButton_RY4_D;
 			default:
-				result = this.radioButton_RY1_D;
-				break;
+				return this.radioButton_RY1_D;
 			}
-			return result;
 		}
 		/// <summary>
 		/// Returns the relay-action combo box for relay ry in setting group no. An ry outside 2 to
@@ -416,72 +340,55 @@ namespace MS5400_config
 		/// </summary>
 		private ComboBox comboBox_ry_no_ry(int ry, int no)
 		{
-			ComboBox result;
 			switch (ry)
 			{
 			case 2:
 				switch (no)
 				{
 				case 2:
-					result = this.comboBox_RY2_No2_RY;
-					return result;
+					return this.comboBox_RY2_No2_RY;
 				case 3:
-					result = this.comboBox_RY2_No3_RY;
-					return result;
+					return this.comboBox_RY2_No3_RY;
 				case 4:
-					result = this.comboBox_RY2_No4_RY;
-					return result;
+					return this.comboBox_RY2_No4_RY;
 				default:
-					result = this.comboBox_RY2_No1_RY;
-					return result;
+					return this.comboBox_RY2_No1_RY;
 				}
 			case 3:
 				switch (no)
 				{
 				case 2:
-					result = this.comboBox_RY3_No2_RY;
-					return result;
+					return this.comboBox_RY3_No2_RY;
 				case 3:
-					result = this.comboBox_RY3_No3_RY;
-					return result;
+					return this.comboBox_RY3_No3_RY;
 				case 4:
-					result = this.comboBox_RY3_No4_RY;
-					return result;
+					return this.comboBox_RY3_No4_RY;
 				default:
-					result = this.comboBox_RY3_No1_RY;
-					return result;
+					return this.comboBox_RY3_No1_RY;
 				}
 			case 4:
 				switch (no)
 				{
 				case 2:
-					result = this.comboBox_RY4_No2_RY;
-					return result;
+					return this.comboBox_RY4_No2_RY;
 				case 3:
-					result = this.comboBox_RY4_No3_RY;
-					return result;
+					return this.comboBox_RY4_No3_RY;
 				case 4:
-					result = this.comboBox_RY4_No4_RY;
-					return result;
+					return this.comboBox_RY4_No4_RY;
 				default:
-					result = this.comboBox_RY4_No1_RY;
-					return result;
+					return this.comboBox_RY4_No1_RY;
 				}
 			default:
 				switch (no)
 				{
 				case 2:
-					result = this.comboBox_RY1_No2_RY;
-					return result;
+					return this.comboBox_RY1_No2_RY;
 				case 3:
-					result = this.comboBox_RY1_No3_RY;
-					return result;
+					return this.comboBox_RY1_No3_RY;
 				case 4:
-					result = this.comboBox_RY1_No4_RY;
-					return result;
+					return this.comboBox_RY1_No4_RY;
 				default:
-					result = this.comboBox_RY1_No1_RY;
-					return result;
+					return this.comboBox_RY1_No1_RY;
 				}
 			}
 		}
@@ -490,72 +397,55 @@ namespace MS5400_config
 		/// </summary>
 		private ComboBox comboBox_ry_no_out(int ry, int no)
 		{
-			ComboBox result;
 			switch (ry)
 			{
 			case 2:
 				switch (no)
 				{
 				case 2:
-					result = this.comboBox_RY2_No2_out;
-					return result;
+					return this.comboBox_RY2_No2_out;
 				case 3:
-					result = this.comboBox_RY2_No3_out;
-					return result;
+					return this.comboBox_RY2_No3_out;
 				case 4:
-					result = this.comboBox_RY2_No4_out;
-					return result;
+					return this.comboBox_RY2_No4_out;
 				default:
-					result = this.comboBox_RY2_No1_out;
-					return result;
+					return this.comboBox_RY2_No1_out;
 				}
 			case 3:
 				switch (no)
 				{
 				case 2:
-					result = this.comboBox_RY3_No2_out;
-					return result;
+					return this.comboBox_RY3_No2_out;
 				case 3:
-					result = this.comboBox_RY3_No3_out;
-					return result;
+					return this.comboBox_RY3_No3_out;
 				case 4:
-					result = this.comboBox_RY3_No4_out;
-					return result;
+					return this.comboBox_RY3_No4_out;
 				default:
-					result = this.comboBox_RY3_No1_out;
-					return result;
+					return this.comboBox_RY3_No1_out;
 				}
 			case 4:
 				switch (no)
 				{
 				case 2:
-					result = this.comboBox_RY4_No2_out;
-					return result;
+					return this.comboBox_RY4_No2_out;
 				case 3:
-					result = this.comboBox_RY4_No3_out;
-					return result;
+					return this.comboBox_RY4_No3_out;
 				case 4:
-					result = this.comboBox_RY4_No4_out;
-					return result;
+					return this.comboBox_RY4_No4_out;
 				default:
-					result = this.comboBox_RY4_No1_out;
-					return result;
+					return this.comboBox_RY4_No1_out;
 				}
 			default:
 				switch (no)
 				{
 				case 2:
-					result = this.comboBox_RY1_No2_out;
-					return result;
+					return this.comboBox_RY1_No2_out;
 				case 3:
-					result = this.comboBox_RY1_No3_out;
-					return result;
+					return this.comboBox_RY1_No3_out;
 				case 4:
-					result = this.comboBox_RY1_No4_out;
-					return result;
+					return this.comboBox_RY1_No4_out;
 				default:
-					result = this.comboBox_RY1_No1_out;
-					return result;
+					return this.comboBox_RY1_No1_out;
 				}
 			}
 		}
@@ -693,14 +583,13 @@ namespace MS5400_config
 		/// </summary>
 		private void radioButton_ry_h_CheckedChanged(object sender, EventArgs e, int ry)
 		{
-			bool checkedState = true;
 			if (sender == this.radioButton_ry_h(ry))
 			{
 				// When the relay's Dis button is checked, the action combo box is left unchanged,
 				// but the display labels and diagram are still refreshed.
 				if (!this.radioButton_ry_dis(ry).Checked)
 				{
-					if (this.radioButton_ry_h(ry).Checked == checkedState)
+					if (this.radioButton_ry_h(ry).Checked)
 					{
 						// The current setting group is comboBox_selectNo.SelectedIndex + 1,
 						// because the combo index is 0-based and the group number 1-based. Index 1
@@ -716,12 +605,9 @@ namespace MS5400_config
 				// without waiting for their own events.
 				this.comboBox_dispU_SelectedIndexChanged(sender, e);
 				this.comboBox_dispD_SelectedIndexChanged(sender, e);
-				Color color;
-				Color color2 = this.label_Text_OFFd.ForeColor;
-				color = this.label_Text_ONd.ForeColor;
 				// The ON colour is passed before the OFF colour, the same order the Enter handlers
 				// use.
-				this.pictureBox_Delay_drawing(this.radioButton_ry_l(ry).Checked, this.radioButton_ry_e(ry).Checked, color, color2);
+				this.pictureBox_Delay_drawing(this.radioButton_ry_l(ry).Checked, this.radioButton_ry_e(ry).Checked, this.label_Text_ONd.ForeColor, this.label_Text_OFFd.ForeColor);
 			}
 		}
 		private void radioButton_RY1_H_CheckedChanged(object sender, EventArgs e)
@@ -746,10 +632,9 @@ namespace MS5400_config
 		/// </summary>
 		private void radioButton_ry_e_CheckedChanged(object sender, EventArgs e, int ry)
 		{
-			bool checkedState = true;
 			if (sender == this.radioButton_ry_e(ry))
 			{
-				if (this.radioButton_ry_e(ry).Checked == checkedState)
+				if (this.radioButton_ry_e(ry).Checked)
 				{
 					this.comboBox_ry_no_out(ry, this.comboBox_selectNo.SelectedIndex + 1).SelectedIndex = 0;
 				}
@@ -759,10 +644,7 @@ namespace MS5400_config
 				}
 				this.comboBox_dispU_SelectedIndexChanged(sender, e);
 				this.comboBox_dispD_SelectedIndexChanged(sender, e);
-				Color color;
-				Color color2 = this.label_Text_OFFd.ForeColor;
-				color = this.label_Text_ONd.ForeColor;
-				this.pictureBox_Delay_drawing(this.radioButton_ry_l(ry).Checked, this.radioButton_ry_e(ry).Checked, color, color2);
+				this.pictureBox_Delay_drawing(this.radioButton_ry_l(ry).Checked, this.radioButton_ry_e(ry).Checked, this.label_Text_ONd.ForeColor, this.label_Text_OFFd.ForeColor);
 			}
 		}
 		private void radioButton_RY1_E_CheckedChanged(object sender, EventArgs e)
@@ -787,8 +669,7 @@ namespace MS5400_config
 		/// </summary>
 		private void radioButton_ry_e_Enter(object sender, EventArgs e, int ry)
 		{
-			bool checkedState = true;
-			if (this.radioButton_ry_l(ry).Checked == checkedState)
+			if (this.radioButton_ry_l(ry).Checked)
 			{
 				this.label_Text_LoE.ForeColor = Color.Red;
 			}
@@ -796,27 +677,22 @@ namespace MS5400_config
 			{
 				this.label_Text_HoE.ForeColor = Color.Red;
 			}
-			Color color = this.label_Text_OFFd.ForeColor;
-			Color color2 = this.label_Text_ONd.ForeColor;
-			this.pictureBox_Delay_drawing(this.radioButton_ry_l(ry).Checked, true, color2, color);
+			this.pictureBox_Delay_drawing(this.radioButton_ry_l(ry).Checked, true, this.label_Text_ONd.ForeColor, this.label_Text_OFFd.ForeColor);
 		}
 		/// <summary>
 		/// Resets both labels to black, since the Enter handler may have coloured either of them.
 		/// </summary>
 		private void radioButton_ry_e_Leave(object sender, EventArgs e, int ry)
 		{
-			Color color = Color.Black;
-			this.label_Text_HoE.ForeColor = color;
-			Color color2 = Color.Black;
-			this.label_Text_LoE.ForeColor = color2;
+			this.label_Text_HoE.ForeColor = Color.Black;
+			this.label_Text_LoE.ForeColor = Color.Black;
 		}
 		/// <summary>
 		/// Mirror of the E Enter handler for de-energised output: the diagram is drawn with false.
 		/// </summary>
 		private void radioButton_ry_d_Enter(object sender, EventArgs e, int ry)
 		{
-			bool checkedState = true;
-			if (this.radioButton_ry_l(ry).Checked == checkedState)
+			if (this.radioButton_ry_l(ry).Checked)
 			{
 				this.label_Text_LoD.ForeColor = Color.Red;
 			}
@@ -824,16 +700,12 @@ namespace MS5400_config
 			{
 				this.label_Text_HoD.ForeColor = Color.Red;
 			}
-			Color color = this.label_Text_OFFd.ForeColor;
-			Color color2 = this.label_Text_ONd.ForeColor;
-			this.pictureBox_Delay_drawing(this.radioButton_ry_l(ry).Checked, false, color2, color);
+			this.pictureBox_Delay_drawing(this.radioButton_ry_l(ry).Checked, false, this.label_Text_ONd.ForeColor, this.label_Text_OFFd.ForeColor);
 		}
 		private void radioButton_ry_d_Leave(object sender, EventArgs e, int ry)
 		{
-			Color color = Color.Black;
-			this.label_Text_HoD.ForeColor = color;
-			Color color2 = Color.Black;
-			this.label_Text_LoD.ForeColor = color2;
+			this.label_Text_HoD.ForeColor = Color.Black;
+			this.label_Text_LoD.ForeColor = Color.Black;
 		}
 		private void radioButton_RY1_E_Enter(object sender, EventArgs e)
 		{
