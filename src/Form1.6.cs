@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using System.Runtime.InteropServices;
 using System.IO.Ports;
 
 namespace MS5400_config
@@ -50,9 +49,8 @@ namespace MS5400_config
 		/// relay and hysteresis lines swap vertical places, because the hysteresis band sits above
 		/// the setpoint instead of below.
 		/// </summary>
-		private void pictureBox_Delay_drawing([MarshalAs(UnmanagedType.U1)] bool ry_mode_L, [MarshalAs(UnmanagedType.U1)] bool ry_out_E, Color line_ONc, Color line_OFFc)
+		private void pictureBox_Delay_drawing(bool ry_mode_L, bool ry_out_E, Color line_ONc, Color line_OFFc)
 		{
-			bool flag = true;
 			panel_drawing3(pictureBox_Delay, ry_mode_L, ry_out_E, line_ONc, line_OFFc);
 			label_Text_ONd.ForeColor = line_ONc;
 			label_Line_dONin.BackColor = line_ONc;
@@ -62,25 +60,19 @@ namespace MS5400_config
 			label_Line_dOFFry.BackColor = line_OFFc;
 			if (!ry_mode_L)
 			{
-				Point location = new Point(663, 471);
-				label_Text_Delay_RY.Location = location;
+				label_Text_Delay_RY.Location = new Point(663, 471);
 				label_Text_Delay_RYMode.Text = "動作モード\n：上限警報";
-				Point location2 = new Point(706, 477);
-				label_Line_Delay_RY.Location = location2;
-				Point location3 = new Point(706, 497);
-				label_Line_Delay_Hist.Location = location3;
+				label_Line_Delay_RY.Location = new Point(706, 477);
+				label_Line_Delay_Hist.Location = new Point(706, 497);
 			}
 			else
 			{
-				Point location4 = new Point(663, 491);
-				label_Text_Delay_RY.Location = location4;
+				label_Text_Delay_RY.Location = new Point(663, 491);
 				label_Text_Delay_RYMode.Text = "動作モード\n：下限警報";
-				Point location5 = new Point(706, 497);
-				label_Line_Delay_RY.Location = location5;
-				Point location6 = new Point(706, 477);
-				label_Line_Delay_Hist.Location = location6;
+				label_Line_Delay_RY.Location = new Point(706, 497);
+				label_Line_Delay_Hist.Location = new Point(706, 477);
 			}
-			if (ry_out_E == flag)
+			if (ry_out_E)
 			{
 				label_Text_Delay_OutMode.Text = "出力モード：励磁";
 			}
@@ -99,7 +91,7 @@ namespace MS5400_config
 			int i;
 			for (i = 1; i <= 4; i++)
 			{
-				if (sender == (object)numericUpDown_ry_on(i))
+				if (sender == numericUpDown_ry_on(i))
 				{
 					break;
 				}
@@ -116,7 +108,7 @@ namespace MS5400_config
 			int i;
 			for (i = 1; i <= 4; i++)
 			{
-				if (sender == (object)numericUpDown_ry_on(i))
+				if (sender == numericUpDown_ry_on(i))
 				{
 					break;
 				}
@@ -134,7 +126,7 @@ namespace MS5400_config
 			int i;
 			for (i = 1; i <= 4; i++)
 			{
-				if (sender == (object)numericUpDown_ry_off(i))
+				if (sender == numericUpDown_ry_off(i))
 				{
 					break;
 				}
@@ -151,7 +143,7 @@ namespace MS5400_config
 			int i;
 			for (i = 1; i <= 4; i++)
 			{
-				if (sender == (object)numericUpDown_ry_off(i))
+				if (sender == numericUpDown_ry_off(i))
 				{
 					break;
 				}
@@ -308,16 +300,14 @@ namespace MS5400_config
 		private void button_Default_Click(object sender, System.EventArgs e)
 		{
 			// Defaults reload every setting from Module1.bya, then put the simulator back at 50 %.
-			int value = 50;
 			set_All_Data(Module1.bya);
-			numericUpDown_sim_Per.Value = (decimal)value;
+			numericUpDown_sim_Per.Value = 50;
 		}
 
 		private void comboBox_Com_DropDown(object sender, System.EventArgs e)
 		{
 			// A fresh object matches no port, so with no previous list the first port is chosen.
-			object selectedItem = null;
-			selectedItem = new object();
+			object selectedItem = new object();
 			if (comboBox_Com.Items.Count > 0)
 			{
 				// Assumes a selection exists whenever the list is not empty; SelectedIndex -1
@@ -433,65 +423,61 @@ namespace MS5400_config
 			double num = (double)numericUpDown_sim_Per.Value / 100.0;
 			if (num > 1.05)
 			{
-				((UpDownBase)numericUpDown_sim_Per).ForeColor = Color.Red;
+				numericUpDown_sim_Per.ForeColor = Color.Red;
 			}
 			else if (num < -0.05)
 			{
-				((UpDownBase)numericUpDown_sim_Per).ForeColor = Color.Red;
+				numericUpDown_sim_Per.ForeColor = Color.Red;
 			}
 			else
 			{
-				((UpDownBase)numericUpDown_sim_Per).ForeColor = Control.DefaultForeColor;
+				numericUpDown_sim_Per.ForeColor = Control.DefaultForeColor;
 			}
-			decimal num2 = default(decimal);
+			decimal target;
 			// Skipped when the input box started the change, so its already-rounded value is not
 			// overwritten by a recomputed one.
 			if (Module1.sim_mode != 2)
 			{
-				decimal value = numericUpDown_In_Z.Value;
-				decimal value2 = numericUpDown_In_Z.Value;
 				// Linear map from percent to input units; e.g. zero 4, span 20, 50 % gives (20 -
 				// 4) * 0.5 + 4 = 12.
-				num2 = (decimal)((double)(numericUpDown_In_S.Value - value2) * num) + value;
+				target = (decimal)((double)(numericUpDown_In_S.Value - numericUpDown_In_Z.Value) * num) + numericUpDown_In_Z.Value;
 				// Out-of-range results are pinned to the control's limits and shown in red rather
 				// than thrown by NumericUpDown.
-				if (num2 > numericUpDown_sim_In.Maximum)
+				if (target > numericUpDown_sim_In.Maximum)
 				{
 					numericUpDown_sim_In.Value = numericUpDown_sim_In.Maximum;
-					((UpDownBase)numericUpDown_sim_In).ForeColor = Color.Red;
+					numericUpDown_sim_In.ForeColor = Color.Red;
 				}
-				else if (num2 < numericUpDown_sim_In.Minimum)
+				else if (target < numericUpDown_sim_In.Minimum)
 				{
 					numericUpDown_sim_In.Value = numericUpDown_sim_In.Minimum;
-					((UpDownBase)numericUpDown_sim_In).ForeColor = Color.Red;
+					numericUpDown_sim_In.ForeColor = Color.Red;
 				}
 				else
 				{
-					numericUpDown_sim_In.Value = num2;
-					((UpDownBase)numericUpDown_sim_In).ForeColor = Control.DefaultForeColor;
+					numericUpDown_sim_In.Value = target;
+					numericUpDown_sim_In.ForeColor = Control.DefaultForeColor;
 				}
 			}
 			// Skipped when the scale box started the change, for the same reason as the input box
 			// above.
 			if (Module1.sim_mode != 3)
 			{
-				decimal value3 = numericUpDown_Scale_Z.Value;
-				decimal value4 = numericUpDown_Scale_Z.Value;
-				num2 = (decimal)((double)(numericUpDown_Scale_S.Value - value4) * num) + value3;
-				if (num2 > numericUpDown_sim_Scale.Maximum)
+				target = (decimal)((double)(numericUpDown_Scale_S.Value - numericUpDown_Scale_Z.Value) * num) + numericUpDown_Scale_Z.Value;
+				if (target > numericUpDown_sim_Scale.Maximum)
 				{
 					numericUpDown_sim_Scale.Value = numericUpDown_sim_Scale.Maximum;
-					((UpDownBase)numericUpDown_sim_Scale).ForeColor = Color.Red;
+					numericUpDown_sim_Scale.ForeColor = Color.Red;
 				}
-				else if (num2 < numericUpDown_sim_Scale.Minimum)
+				else if (target < numericUpDown_sim_Scale.Minimum)
 				{
 					numericUpDown_sim_Scale.Value = numericUpDown_sim_Scale.Minimum;
-					((UpDownBase)numericUpDown_sim_Scale).ForeColor = Color.Red;
+					numericUpDown_sim_Scale.ForeColor = Color.Red;
 				}
 				else
 				{
-					numericUpDown_sim_Scale.Value = num2;
-					((UpDownBase)numericUpDown_sim_Scale).ForeColor = Control.DefaultForeColor;
+					numericUpDown_sim_Scale.Value = target;
+					numericUpDown_sim_Scale.ForeColor = Control.DefaultForeColor;
 				}
 			}
 			// The track bar covers 0..100 % in 10000 steps; beyond that it sits at an end while
@@ -527,20 +513,17 @@ namespace MS5400_config
 			// index 2.
 			if (comboBox_dispU.SelectedIndex == 1)
 			{
-				double expression = num * 100.0;
-				label_Sim_DispU5.Text = expression.ToString("F2");
+				label_Sim_DispU5.Text = (num * 100.0).ToString("F2");
 			}
 			if (comboBox_dispD.SelectedIndex == 2)
 			{
-				double expression2 = num * 100.0;
-				label_Sim_DispD5.Text = expression2.ToString("F2");
+				label_Sim_DispD5.Text = (num * 100.0).ToString("F2");
 			}
 		}
 
 		private void numericUpDown_sim_In_ValueChanged(object sender, System.EventArgs e)
 		{
 			double num;
-			int num2 = 0;
 			// Equal zero and span would divide by zero below, so the percent is not updated then;
 			// the readouts still refresh.
 			if (numericUpDown_In_S.Value != numericUpDown_In_Z.Value)
@@ -550,7 +533,7 @@ namespace MS5400_config
 					Module1.sim_mode = 2;
 					// Snaps to the nearest multiple of Increment, rounding half away from zero;
 					// e.g. Increment 0.1, value -1.26 gives (int)(-13.1) = -13, so -1.3.
-					if (numericUpDown_sim_In.Value > (decimal)num2)
+					if (numericUpDown_sim_In.Value > 0)
 					{
 						num = (int)((double)numericUpDown_sim_In.Value / (double)numericUpDown_sim_In.Increment + 0.5) * (double)numericUpDown_sim_In.Increment;
 					}
@@ -561,16 +544,14 @@ namespace MS5400_config
 					// Writing Value here re-enters this handler; sim_mode is already 2, so that
 					// inner call takes the else branch and only recomputes.
 					numericUpDown_sim_In.Value = (decimal)num;
-					decimal value = numericUpDown_In_Z.Value;
 					// Fraction of span from zero; e.g. zero 4, span 20, input 12 gives 8 / 16 =
 					// 0.5.
-					num = (num - (double)value) / (double)(numericUpDown_In_S.Value - numericUpDown_In_Z.Value);
-					((UpDownBase)numericUpDown_sim_In).ForeColor = Control.DefaultForeColor;
+					num = (num - (double)numericUpDown_In_Z.Value) / (double)(numericUpDown_In_S.Value - numericUpDown_In_Z.Value);
+					numericUpDown_sim_In.ForeColor = Control.DefaultForeColor;
 				}
 				else
 				{
-					decimal value2 = numericUpDown_sim_In.Value - numericUpDown_In_Z.Value;
-					num = (double)value2 / (double)(numericUpDown_In_S.Value - numericUpDown_In_Z.Value);
+					num = (double)(numericUpDown_sim_In.Value - numericUpDown_In_Z.Value) / (double)(numericUpDown_In_S.Value - numericUpDown_In_Z.Value);
 				}
 				// Not pushed back to the percent box when the percent box started the change.
 				if (Module1.sim_mode != 1)
@@ -598,30 +579,24 @@ namespace MS5400_config
 			// places.
 			if (comboBox_dispU.SelectedIndex == 2)
 			{
-				int decimalPlaces = numericUpDown_sim_In.DecimalPlaces;
-				decimal value3 = numericUpDown_sim_In.Value;
-				label_Sim_DispU5.Text = value3.ToString("F" + decimalPlaces.ToString());
+				label_Sim_DispU5.Text = numericUpDown_sim_In.Value.ToString("F" + numericUpDown_sim_In.DecimalPlaces);
 			}
 			if (comboBox_dispD.SelectedIndex == 3)
 			{
-				int decimalPlaces2 = numericUpDown_sim_In.DecimalPlaces;
-				decimal value4 = numericUpDown_sim_In.Value;
-				label_Sim_DispD5.Text = value4.ToString("F" + decimalPlaces2.ToString());
+				label_Sim_DispD5.Text = numericUpDown_sim_In.Value.ToString("F" + numericUpDown_sim_In.DecimalPlaces);
 			}
 		}
 
 		private void numericUpDown_sim_Scale_ValueChanged(object sender, System.EventArgs e)
 		{
 			double num;
-			int num2 = 0;
-			bool flag = true;
 			// Same guard as the input handler, against a zero scale span.
 			if (numericUpDown_Scale_S.Value != numericUpDown_Scale_Z.Value)
 			{
 				if (Module1.sim_mode == 0)
 				{
 					Module1.sim_mode = 3;
-					if (numericUpDown_sim_Scale.Value > (decimal)num2)
+					if (numericUpDown_sim_Scale.Value > 0)
 					{
 						num = (int)((double)numericUpDown_sim_Scale.Value / (double)numericUpDown_sim_Scale.Increment + 0.5) * (double)numericUpDown_sim_Scale.Increment;
 					}
@@ -630,14 +605,12 @@ namespace MS5400_config
 						num = (int)((double)numericUpDown_sim_Scale.Value / (double)numericUpDown_sim_Scale.Increment - 0.5) * (double)numericUpDown_sim_Scale.Increment;
 					}
 					numericUpDown_sim_Scale.Value = (decimal)num;
-					decimal value = numericUpDown_Scale_Z.Value;
-					num = (num - (double)value) / (double)(numericUpDown_Scale_S.Value - numericUpDown_Scale_Z.Value);
-					((UpDownBase)numericUpDown_sim_Scale).ForeColor = Control.DefaultForeColor;
+					num = (num - (double)numericUpDown_Scale_Z.Value) / (double)(numericUpDown_Scale_S.Value - numericUpDown_Scale_Z.Value);
+					numericUpDown_sim_Scale.ForeColor = Control.DefaultForeColor;
 				}
 				else
 				{
-					decimal value2 = numericUpDown_sim_Scale.Value - numericUpDown_Scale_Z.Value;
-					num = (double)value2 / (double)(numericUpDown_Scale_S.Value - numericUpDown_Scale_Z.Value);
+					num = (double)(numericUpDown_sim_Scale.Value - numericUpDown_Scale_Z.Value) / (double)(numericUpDown_Scale_S.Value - numericUpDown_Scale_Z.Value);
 				}
 				if (Module1.sim_mode != 1)
 				{
@@ -662,28 +635,24 @@ namespace MS5400_config
 			// Scale display uses index 0 upper and 1 lower.
 			if (comboBox_dispU.SelectedIndex == 0)
 			{
-				int decimalPlaces = numericUpDown_sim_Scale.DecimalPlaces;
-				decimal value6 = numericUpDown_sim_Scale.Value;
-				label_Sim_DispU5.Text = value6.ToString("F" + decimalPlaces.ToString());
+				label_Sim_DispU5.Text = numericUpDown_sim_Scale.Value.ToString("F" + numericUpDown_sim_Scale.DecimalPlaces);
 			}
 			if (comboBox_dispD.SelectedIndex == 1)
 			{
-				int decimalPlaces2 = numericUpDown_sim_Scale.DecimalPlaces;
-				decimal value7 = numericUpDown_sim_Scale.Value;
-				label_Sim_DispD5.Text = value7.ToString("F" + decimalPlaces2.ToString());
+				label_Sim_DispD5.Text = numericUpDown_sim_Scale.Value.ToString("F" + numericUpDown_sim_Scale.DecimalPlaces);
 			}
 			// Relay simulation runs on every scale change, including ones driven from the percent
 			// or input boxes, and skips relays whose radioButton_ry_dis(i) (無効) is checked.
 			for (int i = 1; i <= 4; i++)
 			{
-				if (radioButton_ry_dis(i).Checked == flag)
+				if (radioButton_ry_dis(i).Checked)
 				{
 					continue;
 				}
 				// High-limit relay: trips at or above the setpoint and releases at or below
 				// setpoint minus hysteresis. Between the two, any pending timer is cancelled and
 				// the state is kept.
-				if (radioButton_ry_h(i).Checked == flag)
+				if (radioButton_ry_h(i).Checked)
 				{
 					if (numericUpDown_sim_Scale.Value >= numericUpDown_ry_set(i).Value)
 					{
@@ -693,7 +662,7 @@ namespace MS5400_config
 						{
 							// A delay of zero or less switches at once by calling the tick handler
 							// directly instead of starting the timer.
-							if (numericUpDown_ry_on(i).Value <= (decimal)num2)
+							if (numericUpDown_ry_on(i).Value <= 0)
 							{
 								label_sim_ry_timer(i).Text = "  0";
 								timer_RY_Tick(timer_ry(i), e);
@@ -701,7 +670,7 @@ namespace MS5400_config
 							else if (!timer_ry(i).Enabled)
 							{
 								label_sim_ry_timer(i).Text = numericUpDown_ry_on(i).Value.ToString().PadLeft(3, ' ') + " (OFF->ON)";
-								timer_ry(i).Enabled = flag;
+								timer_ry(i).Enabled = true;
 							}
 						}
 						else
@@ -714,7 +683,7 @@ namespace MS5400_config
 					{
 						if (string.Compare(label_sim_ry_alarm(i).Text, "ON") == 0)
 						{
-							if (numericUpDown_ry_off(i).Value <= (decimal)num2)
+							if (numericUpDown_ry_off(i).Value <= 0)
 							{
 								label_sim_ry_timer(i).Text = "  0";
 								timer_RY_Tick(timer_ry(i), e);
@@ -722,7 +691,7 @@ namespace MS5400_config
 							else if (!timer_ry(i).Enabled)
 							{
 								label_sim_ry_timer(i).Text = numericUpDown_ry_off(i).Value.ToString().PadLeft(3, ' ') + " (ON->OFF)";
-								timer_ry(i).Enabled = flag;
+								timer_ry(i).Enabled = true;
 							}
 						}
 						else
@@ -741,7 +710,7 @@ namespace MS5400_config
 				{
 					if (string.Compare(label_sim_ry_alarm(i).Text, "OFF") == 0)
 					{
-						if (numericUpDown_ry_on(i).Value <= (decimal)num2)
+						if (numericUpDown_ry_on(i).Value <= 0)
 						{
 							label_sim_ry_timer(i).Text = "  0";
 							timer_RY_Tick(timer_ry(i), e);
@@ -749,7 +718,7 @@ namespace MS5400_config
 						else if (!timer_ry(i).Enabled)
 						{
 							label_sim_ry_timer(i).Text = numericUpDown_ry_on(i).Value.ToString().PadLeft(3, ' ') + " (OFF->ON)";
-							timer_ry(i).Enabled = flag;
+							timer_ry(i).Enabled = true;
 						}
 					}
 					else
@@ -762,7 +731,7 @@ namespace MS5400_config
 				{
 					if (string.Compare(label_sim_ry_alarm(i).Text, "ON") == 0)
 					{
-						if (numericUpDown_ry_off(i).Value <= (decimal)num2)
+						if (numericUpDown_ry_off(i).Value <= 0)
 						{
 							label_sim_ry_timer(i).Text = "  0";
 							timer_RY_Tick(timer_ry(i), e);
@@ -770,7 +739,7 @@ namespace MS5400_config
 						else if (!timer_ry(i).Enabled)
 						{
 							label_sim_ry_timer(i).Text = numericUpDown_ry_off(i).Value.ToString().PadLeft(3, ' ') + " (ON->OFF)";
-							timer_ry(i).Enabled = flag;
+							timer_ry(i).Enabled = true;
 						}
 					}
 					else
