@@ -4,8 +4,6 @@
 	{
 		public partial class Form1 : System.Windows.Forms.Form
 		{
-			#region Designer
-			
 			private void comboBox_Sim_Model_SelectedIndexChanged(object sender, System.EventArgs e)
 			{
 				int i;
@@ -30,16 +28,10 @@
 			}
 			private void trackBar_Sim_Scale_Scroll(object sender, System.EventArgs e)
 			{
-				decimal t;
-				
-				t = (decimal)(trackBar_Sim_Scale.Value * 0.01);
-				numericUpDown_sim_Per.Value = t;
-				
+				numericUpDown_sim_Per.Value = (decimal)(trackBar_Sim_Scale.Value * 0.01);
 			}
 			private void timer_RY_Tick(object sender, System.EventArgs e)
 			{
-				const bool TRUE_X = true;
-				
 				byte i;
 				short t;
 				int n=0;
@@ -73,7 +65,7 @@
 							// alarm is ON, otherwise it is de-energised; the contact text then
 							// follows the model: a contact closes, b contact opens, c contact
 							// moves to COM-NO.
-							if (radioButton_ry_e(i).Checked == TRUE_X) {
+							if (radioButton_ry_e(i).Checked) {
 								label_sim_ry(i).Text = "励磁";
 								
 								label_sim_ry(i).Font = new System.Drawing.Font(label_sim_ry(i).Font, System.Drawing.FontStyle.Bold);
@@ -140,7 +132,7 @@
 								timer_Sim_Disp.Enabled = false;
 							}
 							
-							if (radioButton_ry_e(i).Checked == TRUE_X) {
+							if (radioButton_ry_e(i).Checked) {
 								label_sim_ry(i).Text = "非励磁";
 								
 								label_sim_ry(i).Font = new System.Drawing.Font(label_sim_ry(i).Font, System.Drawing.FontStyle.Regular);
@@ -209,16 +201,11 @@
 			private void timer_Sim_Disp_Tick(object sender, System.EventArgs e)
 			{
 				byte i;
-				System.Drawing.Color sonn;
-				System.Drawing.Color sonb;
-				System.Drawing.Color no_a;
-				System.Drawing.Color bc_a;
+				System.Drawing.Color fore_normal = System.Drawing.SystemColors.ControlText;
+				System.Drawing.Color back_normal = System.Drawing.SystemColors.Control;
+				System.Drawing.Color fore_alarm = fore_normal;
+				System.Drawing.Color back_alarm = back_normal;
 				short n = 0;
-				sonn = System.Drawing.SystemColors.ControlText;
-				sonb = System.Drawing.SystemColors.Control;
-				
-				no_a = sonn;
-				bc_a = sonb;
 				
 				if (comboBox_dispD.SelectedIndex == 0) {
 					for (i = 1; i <= 4; ++i) {
@@ -231,26 +218,26 @@
 					}
 					
 					if (n == 0) {
-						no_a = sonb;
-						bc_a = sonn;
+						fore_alarm = back_normal;
+						back_alarm = fore_normal;
 					}
 					
 					for (i = 1; i <= 4; ++i) {
 						if (string.Compare(label_sim_ry_alarm(i).Text, "ON") == 0) {
-							label_sim_DispD(i).ForeColor = no_a;
+							label_sim_DispD(i).ForeColor = fore_alarm;
 							
-							label_sim_DispD(i).BackColor = bc_a;
+							label_sim_DispD(i).BackColor = back_alarm;
 						} else {
-							label_sim_DispD(i).ForeColor = sonn;
+							label_sim_DispD(i).ForeColor = fore_normal;
 							
-							label_sim_DispD(i).BackColor = sonb;
+							label_sim_DispD(i).BackColor = back_normal;
 						}
 					}
 				} else {
 					for (i = 1; i <= 4; ++i) {
-						label_sim_DispD(i).ForeColor = sonn;
+						label_sim_DispD(i).ForeColor = fore_normal;
 						
-						label_sim_DispD(i).BackColor = sonb;
+						label_sim_DispD(i).BackColor = back_normal;
 					}
 				}
 			}
@@ -349,33 +336,26 @@
 			/// </summary>
 			private int access_com(int mode)
 			{
-				System.Windows.Forms.Form windows = null;
-
-				if (port_check() != true) {
+				if (!port_check()) {
 					return -1;
 				}
-				windows = new global::MS5400_config.access_form();
-				windows.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+				System.Windows.Forms.Form dialog = new access_form();
+				dialog.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 
 				// access_mode is set before the dialog opens and read back after it closes.
 				Module1.access_mode = mode;
-				windows.ShowDialog();
-				windows.Dispose();
+				dialog.ShowDialog();
+				dialog.Dispose();
 				return Module1.access_mode;
 			}
 
 			private bool port_check()
 			{
-				const bool FALSE_X = false;
-				const bool TRUE_X = true;
-
-				System.Exception exception_Com = null;
-
-				if (comboBox_Com.SelectedIndex >= 0 && (serialPort_Com.IsOpen == FALSE_X)) {
+				if (comboBox_Com.SelectedIndex >= 0 && !serialPort_Com.IsOpen) {
 					// Port names are taken as "COM" followed by a number; dropping the first three
 					// characters leaves the number for access_com_num, and a name that is not a
 					// byte-sized number is shown as a communication error.
-					if (byte.TryParse(comboBox_Com.SelectedItem.ToString().Remove(0, 3), out Module1.access_com_num) != TRUE_X) {
+					if (!byte.TryParse(comboBox_Com.SelectedItem.ToString().Remove(0, 3), out Module1.access_com_num)) {
 						System.Windows.Forms.MessageBox.Show("通信エラー", "Com Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 
 					} else {
@@ -388,9 +368,8 @@
 							// real exchange.
 							serialPort_Com.Open();
 						}
-						catch (System.Exception ex)
+						catch (System.Exception)
 						{
-							exception_Com = ex;
 							System.Windows.Forms.MessageBox.Show("通信エラー", "Com Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 							return false;
 						}
@@ -401,8 +380,6 @@
 				}
 				return false;
 			}
-			
-			#endregion
 		}
 	}
 	
