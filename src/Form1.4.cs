@@ -145,10 +145,8 @@ namespace MS5400_config {
             // Only unit number 122 opens the special unit dialog; any other value makes this click
             // do nothing.
             int unit = 122;
-            Form unit_form = null;
             if (this.numericUpDown_unit.Value == unit) {
-                unit_form = new Form();
-                unit_form = new Form_unit_user();
+                Form unit_form = new Form_unit_user();
 
                 unit_form.StartPosition = FormStartPosition.CenterParent;
                 // ShowDialog blocks until the dialog closes, so Form_unit_set below always sees
@@ -157,7 +155,7 @@ namespace MS5400_config {
                 unit_form.Dispose();
                 // Called with the current unit value and an empty string, and only after the
                 // special unit dialog has closed.
-                Form_unit_set(((int) this.numericUpDown_unit.Value), "");
+                Form_unit_set((int)this.numericUpDown_unit.Value, "");
 
 
             }

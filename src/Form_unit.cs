@@ -48,10 +48,10 @@ namespace MS5400_config
         private void button_units_x_Click(object sender, EventArgs e)
         {
             // 選択したボタンのTabIndexを取得
-            Button readdata_button = (Button)sender;
+            Button clicked_button = (Button)sender;
             // The unit number comes from the button's tab order, for example TabIndex 0 gives unit
             // 1. Reordering tabs changes which unit each button selects.
-            Module1.unit_no = readdata_button.TabIndex + 1;
+            Module1.unit_no = clicked_button.TabIndex + 1;
             Close();
         }
     }

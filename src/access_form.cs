@@ -108,7 +108,7 @@ namespace MS5400_config
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
-            this.Shown += new System.EventHandler(this.access_form_Load);
+            this.Shown += new System.EventHandler(this.access_form_Shown);
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -126,7 +126,7 @@ namespace MS5400_config
         /// Runs the exchange for Module1.access_mode (1 read, 2 write, 9 disconnect) once the
         /// dialog is shown; access_mode becomes 0 only when the whole exchange succeeded.
         /// </summary>
-        private void access_form_Load(object sender, EventArgs e)
+        private void access_form_Shown(object sender, EventArgs e)
         {
             int mode = Module1.access_mode;
             int rows = Module1.table.Count;
